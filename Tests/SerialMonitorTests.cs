@@ -1,0 +1,38 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class SerialMonitorTests
+    {
+        // The 30 s check finds a process whose name holds "SerialServer"; once none runs the
+        // two-minute countdown is shown on the next clock tick.
+        [Fact]
+        public void CheckSeesServerThenCountsDownWhenItIsGone()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "smtest" + Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(dir);
+            var fake = Path.Combine(dir, "SerialServer");
+            File.Copy("/bin/sleep", fake, true);
+            var server = Process.Start(fake, "30");
+            using (var form = new SerialMonitor.SerialMonitor())
+            {
+                var label = Priv.Get<Label>(form, "RestartTime");
+                Assert.Equal("Checking if SerialServer.exe is running.", label.Text);
+                Priv.Click(form, "CheckTimer_Tick");
+                Assert.Equal("SerialServer.exe is currently running.", label.Text);
+
+                server.Kill();
+                server.WaitForExit();
+                Priv.Click(form, "CheckTimer_Tick");
+                Priv.Click(form, "ClockTimer_Tick");
+                Assert.Matches(@"^SerialServer\.exe will be restarted in 0(2:00|1:5\d)$", label.Text);
+                Assert.StartsWith("Active: 0 00:00:", Priv.Get<ToolStripStatusLabel>(form, "StatusActiveLabel").Text);
+            }
+            Directory.Delete(dir, true);
+        }
+    }
+}
