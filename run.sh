@@ -3,7 +3,7 @@
 # The program runs under a copy of the Mono runtime named after it, so the suite's programs see each
 # other by process name as they do on Windows.
 set -e
-bin=$(cd "$(dirname "$0")" && pwd)/bin
+bin=${SuiteBin:-$(cd "$(dirname "$0")" && pwd)/bin}
 name=$1
 shift
 mkdir -p "$bin/runtime"
