@@ -9,4 +9,7 @@ shift
 mkdir -p "$bin/runtime"
 [ -x "$bin/runtime/$name" ] || cp "$(readlink -f "$(command -v mono)")" "$bin/runtime/$name"
 export MONO_IOMAP=all
-exec "$bin/runtime/$name" "$bin/$name.exe" "$@"
+# stubs/serial: ptyline.so lets a socat pty serve as a serial port; SerialLauncher.exe runs the
+# program and raises SerialPort.DataReceived, as the .NET Framework does.
+export LD_PRELOAD="$bin/ptyline.so${LD_PRELOAD:+ $LD_PRELOAD}"
+exec "$bin/runtime/$name" "$bin/SerialLauncher.exe" "$bin/$name.exe" "$@"

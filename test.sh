@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 dotnet build Suite.slnx
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 cd bin
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -noappdomain "$@" | tee TestResult.txt
+# stubs/serial: tests open socat ptys as serial ports in the runner process.
+xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PWD/ptyline.so" mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -noappdomain "$@" | tee TestResult.txt
 grep -q "Failed: 0" TestResult.txt && grep -q "Errors: 0" TestResult.txt
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' TestResult.txt | tail -1 | (read t e f; echo "Tests: $((t - e - f)) passed, $((e + f)) failed")

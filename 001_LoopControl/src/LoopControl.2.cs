@@ -228,6 +228,12 @@ namespace LoopControl
 
         // Tooltips
 
+        private void P1COMPort_cmbBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolTip.SetToolTip(P1COMPort_cmbBox, "Select the required (available) comport." + "\r\n" + "Currently we use " + P1COMPort_cmbBox.Text + ".");
+
+        }
+
         private void P2COMPort_cmbBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             toolTip.SetToolTip(P2COMPort_cmbBox, "Select the required (available) comport." + "\r\n" + "Currently we use " + P2COMPort_cmbBox.Text + ".");
@@ -787,6 +793,7 @@ namespace LoopControl
             ButtonTimer.Stop();
             Gl.TuningActive = false;
             Gl.TuningStop = true;
+            Gl.TuningBusy = false;
             // The timer stops itself, so the reset runs once for each Start call.
             PTTDelaytimer.Stop();
         }

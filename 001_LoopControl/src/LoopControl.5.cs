@@ -1589,6 +1589,7 @@ namespace LoopControl
             P14radioButton.Text = "( ; )";
             P14radioButton.UseVisualStyleBackColor = true;
             P14radioButton.MouseClick += P14radioButton_MouseClick;
+            P14radioButton.CheckedChanged += (s, a) => { if (P14radioButton.Checked) { P1EOL = 4; } };
             // 
             // P12radioButton
             // 
@@ -1640,6 +1641,7 @@ namespace LoopControl
             P24radioButton.Text = "( ; )";
             P24radioButton.UseVisualStyleBackColor = true;
             P24radioButton.MouseClick += P24radioButton_MouseClick;
+            P24radioButton.CheckedChanged += (s, a) => { if (P24radioButton.Checked) { P2EOL = 4; } };
             // 
             // P2EOLtextBox
             // 

@@ -437,7 +437,8 @@ namespace RemoteAudio {
 
             while (true) {
                // Cancellation is seen only between datagrams. Receive blocks, so a pending
-               // CancelAsync takes effect after the next datagram arrives or the socket fails.
+               // CancelAsync takes effect after the next datagram arrives or when Stop closes the
+               // socket.
                if (RecieveAudio.CancellationPending) {
 
                   e.Cancel = true;
@@ -462,6 +463,7 @@ namespace RemoteAudio {
                }
             }
          } catch (Exception) {
+            if (RecieveAudio.CancellationPending) { e.Cancel = true; return; }
             Audio_RX_FailCnt++;
             Program.InfoFormat("Recieving Audio (UDP) from network failed.");
             return;
@@ -471,8 +473,8 @@ namespace RemoteAudio {
       }
 
       /// <summary>
-      /// e.Cancelled is true only when the loop saw CancellationPending. The exception path returns
-      /// normally and is logged as stopped.
+      /// e.Cancelled is true only when the worker saw CancellationPending. Any other exception path
+      /// returns normally and is logged as stopped.
       /// </summary>
       private void ReceiveAudio_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
          if (e.Cancelled) {
@@ -629,7 +631,6 @@ namespace RemoteAudio {
 
       private void Startbutton_Click(object sender, EventArgs e) {
          if (!RecieveAudio.IsBusy) {
-            RecieveAudio.DoWork += new System.ComponentModel.DoWorkEventHandler(ReceiveAudio_DoWork);
             RecieveAudio.WorkerSupportsCancellation = true;
             RecieveAudio.RunWorkerAsync();
          }
@@ -668,6 +669,8 @@ namespace RemoteAudio {
          StopButton.Enabled = false;
          AutoStartCheckBox.Enabled = true;
          RecieveAudio.CancelAsync();
+         // Receive blocks until a datagram arrives, so closing the listener ends the worker now.
+         if (Audio_listener != null) { Audio_listener.Close(); }
          RedirectStop();
          InputTimer.Start();
          ActiveControl = StartButton;
