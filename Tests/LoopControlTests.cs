@@ -532,6 +532,29 @@ namespace Tests
             Assert.True(F<SerialPort>("P1SerialPort").IsOpen);
         }
 
+        // Job 7: Restart frees the ports and starts the program anew.
+        [Fact]
+        public void RestartFreesPortsAndStartsNewInstance()
+        {
+            Pty p1 = NewPty("p1");
+            Start(new Dictionary<int, string> { [P1Port] = p1.Combo });
+            Click("P1Connect_Button_Click");
+            var port1 = F<SerialPort>("P1SerialPort");
+            Assert.True(port1.IsOpen);
+            int me = Process.GetCurrentProcess().Id;
+            Func<int[]> children = () => Directory.GetDirectories("/proc").Select(d => Path.GetFileName(d))
+                .Where(n => n.All(char.IsDigit)).Select(int.Parse).Where(pid =>
+                {
+                    try { return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1].Split(' ')[1] == me.ToString()
+                        && File.ReadAllText("/proc/" + pid + "/cmdline").Contains("LoopControl.exe"); }
+                    catch (Exception) { return false; }
+                }).ToArray();
+            Click("RestartButton_Click");
+            Assert.False(port1.IsOpen);
+            Assert.True(Ui.Until(() => children().Length == 1, 3000));
+            foreach (var pid in children()) Process.GetProcessById(pid).Kill();
+        }
+
         // ---- issue 7 ----
 
         LC.LoopControl StartUdp(WsjtPeer peer, Pty p2, Dictionary<int, string> more = null)

@@ -189,9 +189,8 @@ namespace FenveTec
             this.StartIndex = RecievedIndex;
             AppGlobals.RemoteMemoryIndex = this.StartIndex;
             this.SetupGrid();
-            // Clears the done flag so the first UpdateTmer tick doesn't reload the grid again for
-            // the load requested during setup.
-            AppGlobals.RemoteMemoryLoadDone = false;
+            // Cancels the load requested during setup, so opening the window uploads no channel.
+            AppGlobals.RemoteMemoryLoad = false;
             this.ActiveControl = this.CloseButton;
         }
 
@@ -627,6 +626,7 @@ namespace FenveTec
 
         private void MemoryView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             AppGlobals.RemoteMemoryIndex = this.LocalIndex + e.RowIndex;
             AppGlobals.RemoteCopyFromIndex = AppGlobals.RemoteMemoryIndex;
             this.SourceTextBox.Text = AppGlobals.RemoteMemoryIndex.ToString("d3");

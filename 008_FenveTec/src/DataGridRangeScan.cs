@@ -860,10 +860,10 @@ namespace FenveTec
             if (AppGlobals.ScanBusyFound == true && ScanAllButton.Enabled == false)
             {
                 // Start DelayTimer preventor of continous scan
-                string Modetext = AppGlobals.RangeScanStorage[AppGlobals.RemoteRangeScanIndex, 3];
+                string Modetext = AppGlobals.RangeScanStorage[AppGlobals.CurrentLineUsed, 3];
                 // Only these three mode strings pause on a busy signal; rows in any other mode
-                // keep stepping. The row is taken from RemoteRangeScanIndex, which ScanfromHere
-                // sets to the scanned row and any grid click also changes.
+                // keep stepping. The row is the line being scanned (CurrentLineUsed, set by
+                // ScanfromHere).
                 if (Modetext == "MD04;" || Modetext == "MD0B;" || Modetext == "MD0E;")
                 {
                     // Starting the pause only while DelayTimer is off keeps the stopwatch from

@@ -5,7 +5,7 @@ namespace FenveTec {
     using System.Drawing;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using static AppGlobals;
+    using static FenveTec_Remote.AppGlobals;
 
     /// <summary>
     /// Always-on-top editor for FrequencyB, shown as nine clickable digit images from 30,000 to
@@ -347,6 +347,7 @@ namespace FenveTec {
 
                 Console.WriteLine(DateTime.Now.ToString() + " Drawing.");
             }
+            BandBFit = BandFit;
         }//L1_BandWitdh
 
         private void SaveButton_Click(object sender, EventArgs e) {//Save the frequency.

@@ -79,7 +79,10 @@ namespace NAudio.Wave
                 }
                 recording = true;
                 stopEvent = new ManualResetEvent(false);
-                captureThread = new Thread(() => Capture(SoundDevices.ToneHz[device], WaveFormat, BufferMilliseconds, stopEvent));
+                ManualResetEvent stop = stopEvent;
+                WaveFormat format = WaveFormat;
+                int bufferMilliseconds = BufferMilliseconds;
+                captureThread = new Thread(() => Capture(SoundDevices.ToneHz[device], format, bufferMilliseconds, stop));
                 captureThread.IsBackground = true;
                 captureThread.Start();
             }

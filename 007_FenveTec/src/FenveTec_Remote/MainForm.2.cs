@@ -91,6 +91,7 @@ namespace FenveTec_Remote
                 RangeScan.Width = Gl.WindowXYWH[11, 2];
                 RangeScan.Height = Gl.WindowXYWH[11, 3];
 
+                RangeScan.FormClosed += ScanGrid_FormClosed;
                 RangeScan.Show();
 
                 Gl.RangeScanLock = true;
@@ -172,6 +173,7 @@ namespace FenveTec_Remote
                     memScan.Width = Gl.WindowXYWH[9, 2];
                     memScan.Height = Gl.WindowXYWH[9, 3];
 
+                    memScan.FormClosed += ScanGrid_FormClosed;
                     memScan.Show();
 
                     // MemoryLock is set only after the window is shown. Together with the disabled
@@ -655,7 +657,7 @@ namespace FenveTec_Remote
 
                     P0WriteToSerial("CT00;OS00;CT0;OS;");
 
-                    P0WriteToSerial(Gl.BandSelect6D[14, 5] + Gl.BandSelect6D[14, 2] + Gl.BandSelect6D[14, 2]);
+                    P0WriteToSerial(Gl.BandSelect6D[15, 5] + Gl.BandSelect6D[15, 2] + Gl.BandSelect6D[15, 2]);
                     break;
 
                 case MouseButtons.Right:
@@ -1137,6 +1139,16 @@ namespace FenveTec_Remote
 
             // The label maps the slider value v to 10*v - 250 Hz, so 0 shows -250 Hz and 30 shows
             // 50 Hz.
+            CO03V.Text = ((TBar4.Value * 10) - 250).ToString() + " Hz";
+        }
+
+        private void TBar4_MouseUp(object sender, MouseEventArgs e)
+        {
+            Gl.InActiveTBar4 = true;
+
+            // The slider value 0..50 is sent padded to four digits, so 30 sends "CO030030;".
+            P0WriteToSerial("CO03" + TBar4.Value.ToString("d4") + ";");
+
             CO03V.Text = ((TBar4.Value * 10) - 250).ToString() + " Hz";
         }
     }

@@ -21,15 +21,6 @@ namespace FenveTec_Remote
 
     public partial class MainForm : Form
     {
-        public static int Cat_TCP_RX_FailCnt;
-        public static int Cat_TCP_RX_CommandCnt;
-        public static int Cat_TCP_TX_FailCnt;
-        public static int Cat_TCP_TX_CommandCnt;
-        public static int Cat_UDP_RX_FailCnt;
-        public static int Cat_UDP_RX_CommandCnt;
-        public static int Cat_UDP_TX_FailCnt;
-        public static int Cat_UDP_TX_CommandCnt;
-
         #region Event-Handling ToolStrip Methods
         private void Reset_All_Windows_Click(object sender, EventArgs e)
         {
@@ -365,9 +356,9 @@ namespace FenveTec_Remote
                 P0SerialPort.Dispose();
             }
 
-            // In UDP or TCP mode the same TX-off sequence is sent through P0WriteToSerial. When
-            // the serial block above has already run, these commands are sent a second time.
-            if (Gl.UDPUsed || Gl.TCPIPUsed)
+            // In UDP or TCP mode the same TX-off sequence is sent through P0WriteToSerial, unless
+            // the block above has already sent it.
+            else if (Gl.UDPUsed || Gl.TCPIPUsed)
             {
                 if (Gl.DaltezoRunning)
                 {
@@ -483,6 +474,16 @@ namespace FenveTec_Remote
             Activate();
         }
 
+        private void FrequencyBar_MouseDown(object sender, MouseEventArgs e)
+        {
+            Gl.FrequencyBarMouseDown = true;
+        }
+
+        private void FrequencyBar_MouseUp(object sender, MouseEventArgs e)
+        {
+            FrequencyBar.Value = 10;
+        }
+
         private void VFOB1_MouseHover(object sender, EventArgs e)
         {
             Activate();
@@ -518,6 +519,7 @@ namespace FenveTec_Remote
             // afterwards.
             if (P0SerialPort.IsOpen) P0SerialPort.Close();
             if (ReceiveCAT.IsBusy) ReceiveCAT.CancelAsync();
+            Gl.P0SerialStarted = Gl.NetworkStarted = false;
 
             DisableScreenActivity();
 
@@ -532,6 +534,7 @@ namespace FenveTec_Remote
             temp.ShowDialog();
             temp.Dispose();
             Gl.P0SerialLock = false;
+            EnableScreenActivity();
             WriteToIni(false);
             // Restart closes the main form right away. The culture is first set to the two-letter
             // language code, e.g. "de-DE" becomes "de".

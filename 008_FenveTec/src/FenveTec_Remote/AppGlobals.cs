@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace FenveTec_Remote
 {
-	static class AppGlobals
+	partial class AppGlobals
 	{
 		//
 		// These are used by log4net to log different components of this program
