@@ -63,6 +63,9 @@ namespace Tests
             }
             foreach (var p in Enumerable.Reverse(parts)) p.Dispose();
             Wait(() => false, 200);
+            // The link is down again for the tests that follow.
+            foreach (var flag in new[] { "P0SerialStarted", "NetworkStarted", "P0SerialActive", "NetworkActive", "DaltezoRunning", "TXActive", "ScanBusyFound" })
+                Set(flag, false);
             try { Directory.Delete(dir, true); } catch (Exception) { }
         }
 

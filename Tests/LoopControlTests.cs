@@ -400,18 +400,33 @@ namespace Tests
             p2.Send("FA;");
             Rx("P2", "FA;");
             string shown = null;
+            Form first = null;
+            bool stuck = false;
+            var deadline = DateTime.Now.AddSeconds(10);
             Ui.WithDialogs(f =>
             {
-                if (f is LC.TuneForm && shown == null)
+                if (f is LC.TuneForm && (first == null || f == first))
                 {
-                    shown = Ui.DialogText(f);
+                    if (first == null) { first = f; shown = Ui.DialogText(f); }
                     // The controller polls again: the tuning state clears and the form closes.
                     p2.Send("FA;");
                     Rx("P2", "FA;");
+                    if (DateTime.Now > deadline)
+                    {
+                        // Still open long after the polls resumed: close it so the test fails instead of hanging.
+                        stuck = true;
+                        f.Close();
+                    }
+                }
+                else if (f is LC.TuneForm)
+                {
+                    // The polls stopped again: a new tuning, not under test.
+                    f.Close();
                 }
                 return true;
             }, () => { Thread.Sleep(700); Click("DataOrTuningtimer_Tick"); });
             Assert.Contains("Tuning Active!", shown);
+            Assert.False(stuck, "the TuneForm did not close when the controller polled again");
             Assert.Equal(Color.Green, F<ToolStripStatusLabel>("DataOrTuninglabel").BackColor);
 
             Thread.Sleep(700);

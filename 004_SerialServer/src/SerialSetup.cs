@@ -19,6 +19,7 @@ using log4net;
 using NAudio.CoreAudioApi;
 using NAudio.Mixer;
 using NAudio.Wave;
+using StoppedEventArgs = NAudio.Wave.StoppedEventArgs;
 
 namespace SerialServer {
 	public partial class SerialSetup : Form {
@@ -217,10 +218,8 @@ namespace SerialServer {
 			Watch4.Stop();
 			RestartPanel.Visible = false;
 			this.Text = AppName + Version + Copyright;
-			ReceiveCAT.DoWork += new DoWorkEventHandler(ReceiveCAT_DoWork);
 			ReceiveCAT.WorkerSupportsCancellation = true;
 
-			ReceiveAudio.DoWork += new DoWorkEventHandler(ReceiveAudio_DoWork);
 			ReceiveAudio.WorkerSupportsCancellation = true;
 
 			#region Find valid COM ports on this system
@@ -444,13 +443,13 @@ namespace SerialServer {
 				try {
 					using(StreamReader SR=new StreamReader(IniFile)) {
 						AccessCodeTextBox.Text = SR.ReadLine();
-						SerialPortName = SR.ReadLine();
-						SerialBoudRate = SR.ReadLine();
-						SerialDataBits = SR.ReadLine();
-						SerialStopBits = SR.ReadLine();
-						SerialParity = SR.ReadLine();
-						SerialHandshake = SR.ReadLine();
-						SerialDtrEnable = SR.ReadLine();
+						COMPort_cmbBox.Text = SerialPortName = SR.ReadLine();
+						baudRate_cmbBox.Text = SerialBoudRate = SR.ReadLine();
+						DataBits_cmbBox.Text = SerialDataBits = SR.ReadLine();
+						stopBits_cmbBox.Text = SerialStopBits = SR.ReadLine();
+						parity_cmbBox.Text = SerialParity = SR.ReadLine();
+						handShake_cmbBox.Text = SerialHandshake = SR.ReadLine();
+						DTROnOff_cmbBox.Text = SerialDtrEnable = SR.ReadLine();
 						AutoStart = SR.ReadLine();
 						if (AutoStart.Equals("1")) {
 							AutoCheckBox.Checked = true;
@@ -608,6 +607,13 @@ namespace SerialServer {
 		private void Connect_Button_Click(object sender, EventArgs e) {
 			#region Force ini values
 			AcceptCode = AccessCodeTextBox.Text.Trim();
+			SerialPortName = COMPort_cmbBox.Text;
+			SerialBoudRate = baudRate_cmbBox.Text;
+			SerialDataBits = DataBits_cmbBox.Text;
+			SerialStopBits = stopBits_cmbBox.Text;
+			SerialParity = parity_cmbBox.Text;
+			SerialHandshake = handShake_cmbBox.Text;
+			SerialDtrEnable = DTROnOff_cmbBox.Text;
 			WriteToIni(false);
 			NetworkChanged = false;
 			SettingsChanged = false;
@@ -616,13 +622,6 @@ namespace SerialServer {
             #region Connect to port
             try {
 				#region default Serial port settings
-				COMPort_cmbBox.Text = SerialPortName;
-				baudRate_cmbBox.Text = SerialBoudRate;
-				DataBits_cmbBox.Text = SerialDataBits;
-				stopBits_cmbBox.Text = SerialStopBits;
-				parity_cmbBox.Text = SerialParity;
-				handShake_cmbBox.Text = SerialHandshake;
-				DTROnOff_cmbBox.Text = SerialDtrEnable;
 				P0SerialPort.BaudRate = System.Convert.ToInt32(baudRate_cmbBox.Text);
 				P0SerialPort.DataBits = System.Convert.ToInt32 (DataBits_cmbBox.Text);
 
@@ -881,11 +880,14 @@ namespace SerialServer {
 
             if (ReceiveCAT.IsBusy == true) {
                 ReceiveCAT.CancelAsync();
+                if (Cat_TCP_listener != null) { Cat_TCP_listener.Stop(); }
+                if (Cat_UDP_listener != null) { Cat_UDP_listener.Close(); }
                 Program.InfoFormat("CAT Listner is requested to stop.");
             }
 
             if(ReceiveAudio.IsBusy == true) {
                 ReceiveAudio.CancelAsync();
+                if (Audio_listener != null) { Audio_listener.Close(); }
                 Program.InfoFormat("Audio Listner is requested to stop.");
             }
 
