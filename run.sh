@@ -9,6 +9,8 @@ shift
 mkdir -p "$bin/runtime"
 [ -x "$bin/runtime/$name" ] || cp "$(readlink -f "$(command -v mono)")" "$bin/runtime/$name"
 export MONO_IOMAP=all
+# stubs/fonts: the forms' "Microsoft Sans Serif" drawn with the metric-compatible Liberation Sans.
+export FONTCONFIG_FILE="$(cd "$(dirname "$0")" && pwd)/stubs/fonts/fonts.conf"
 # stubs/serial: ptyline.so lets a socat pty serve as a serial port; SerialLauncher.exe runs the
 # program and raises SerialPort.DataReceived, as the .NET Framework does.
 export LD_PRELOAD="$bin/ptyline.so${LD_PRELOAD:+ $LD_PRELOAD}"
