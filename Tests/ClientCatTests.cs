@@ -62,7 +62,7 @@ namespace Tests
                 form.Dispose();
             }
             foreach (var p in Enumerable.Reverse(parts)) p.Dispose();
-            Wait(() => false, 200);
+            Ui.Until(() => false, 200);
             // The link is down again for the tests that follow.
             foreach (var flag in new[] { "P0SerialStarted", "NetworkStarted", "P0SerialActive", "NetworkActive", "DaltezoRunning", "TXActive", "ScanBusyFound" })
                 Set(flag, false);
@@ -114,7 +114,7 @@ namespace Tests
                 int mark = radio.Log.Count;
                 Priv.Call(form, "Band" + n + "_MouseDown", Priv.Get<Button>(form, "Band" + n), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 var expected = new[] { "CT00;", "OS00;", "CT0;", "OS;", rows[n - 1, 5], rows[n - 1, 2], rows[n - 1, 2] };
-                Assert.True(Wait(() => radio.Log.Count >= mark + expected.Length), "band " + n);
+                Assert.True(Ui.Until(() => radio.Log.Count >= mark + expected.Length), "band " + n);
                 Assert.Equal(expected, radio.Log.Skip(mark));
                 Assert.Equal(Color.Green, Priv.Get<Button>(form, "Band" + n).FlatAppearance.BorderColor);
             }
@@ -125,7 +125,7 @@ namespace Tests
             Assert.Equal(51, Priv.Get<int>(grid, "LocalIndex"));
             Assert.Equal(500000, Get<int>("Shift080"));
             Assert.Equal(500000, Get<int>("Shift083"));
-            Assert.True(Wait(() => radio.Log.Contains("EX083;")));
+            Assert.True(Ui.Until(() => radio.Log.Contains("EX083;")));
         }
 
         // ---------------------------------------------------------------- job 3
@@ -137,15 +137,15 @@ namespace Tests
             int mark = radio.Log.Count;
             for (int n = 1; n <= 14; n++) Priv.Click(form, "Mode" + n + "_Click");
             var expected = Enumerable.Range(0, 14).Select(i => "MD0" + modes[i, 0] + ";").ToArray();
-            Assert.True(Wait(() => radio.Log.Count >= mark + 14));
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + 14));
             Assert.Equal(expected, radio.Log.Skip(mark));
 
             // The band button tunes the radio (MD01; FA007073000;); the info polling brings it back.
             Priv.Call(form, "Band5_MouseDown", Priv.Get<Button>(form, "Band5"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            Wait(() => radio.Log.Count(c => c == "FA007073000;") == 2);
+            Ui.Until(() => radio.Log.Count(c => c == "FA007073000;") == 2);
             Priv.Click(form, "UpdateTimer_Tick");
-            Assert.True(Wait(() => Priv.Get<Label>(form, "VFOA1").Text == "007.073.000"));
-            Assert.True(Wait(() => Priv.Get<Button>(form, "Mode1").FlatAppearance.BorderColor == Color.Green));
+            Assert.True(Ui.Until(() => Priv.Get<Label>(form, "VFOA1").Text == "007.073.000"));
+            Assert.True(Ui.Until(() => Priv.Get<Button>(form, "Mode1").FlatAppearance.BorderColor == Color.Green));
             Assert.Equal(Color.Black, Priv.Get<Button>(form, "Mode14").FlatAppearance.BorderColor);
             Assert.Equal(7073000, Get<int>("FrequencyA"));
             Assert.Equal("007.100.000", Priv.Get<Label>(form, "VFOB1").Text);
@@ -167,7 +167,7 @@ namespace Tests
                 Assert.False(Get<bool>("InActiveTBar" + n));
                 Priv.Call(form, "TBar" + n + "_MouseUp", null, null);
                 Assert.True(Get<bool>("InActiveTBar" + n));
-                Assert.True(Wait(() => radio.Log.Count > mark), "slider " + n);
+                Assert.True(Ui.Until(() => radio.Log.Count > mark), "slider " + n);
                 Assert.Equal(new[] { commands[n - 1] }, radio.Log.Skip(mark));
                 Assert.Equal(labels[n - 1].Item2, Priv.Get<Label>(form, labels[n - 1].Item1).Text);
             }
@@ -191,12 +191,12 @@ namespace Tests
             Priv.Click(form, "FastTimer_Tick");
             Priv.Click(form, "FastTimer_Tick");
             var expected = new[] { "SC0;", "SC;", "FA;", "FA014253000;", "FA;", "SC0;", "SC;", "FA;", "FA014256000;", "FA;" };
-            Assert.True(Wait(() => radio.Log.Count >= mark + expected.Length));
-            Wait(() => false, 300);
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + expected.Length));
+            Ui.Until(() => false, 300);
             Assert.Equal(expected, radio.Log.Skip(mark));
             Assert.Equal(10, bar.Value);
             Assert.False(Get<bool>("FrequencyBarMouseDown"));
-            Assert.True(Wait(() => Get<int>("FrequencyA") == 14256000));
+            Assert.True(Ui.Until(() => Get<int>("FrequencyA") == 14256000));
 
             // SoftWheel: a press pauses the polling (SC0;SC;), a step up sends the new VFO-A.
             Set("FrequencyVFOA", 14256000);
@@ -211,7 +211,7 @@ namespace Tests
             Priv.Click(form, "FastTimer_Tick");
             int step = Get<int>("FrequencyStep");
             expected = new[] { "SC0;", "SC;", "FA" + (14256000 + step).ToString("d9") + ";" };
-            Assert.True(Wait(() => radio.Log.Count >= mark + expected.Length));
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + expected.Length));
             Assert.Equal(expected, radio.Log.Skip(mark));
             wheel.Close();
         }
@@ -233,9 +233,9 @@ namespace Tests
             int mark = radio.Log.Count;
             Priv.Click(editA, "SaveButton_Click");
             Priv.Click(form, "FastTimer_Tick");
-            Assert.True(Wait(() => radio.Log.Count >= mark + 2));
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + 2));
             Assert.Equal(new[] { "FA015000000;", "FA;" }, radio.Log.Skip(mark));
-            Assert.True(Wait(() => viewA.L1Text == "015000000"));
+            Assert.True(Ui.Until(() => viewA.L1Text == "015000000"));
             Assert.False(Get<bool>("BandAFit"));
 
             // VFO-B edit Set: "FB…;FB;"; the radio's answer reaches VFO-B's view and the main window.
@@ -245,16 +245,16 @@ namespace Tests
             mark = radio.Log.Count;
             Priv.Click(editB, "SaveButton_Click");
             Priv.Click(form, "FastTimer_Tick");
-            Assert.True(Wait(() => radio.Log.Count >= mark + 2));
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + 2));
             Assert.Equal(new[] { "FB007074000;", "FB;" }, radio.Log.Skip(mark));
-            Assert.True(Wait(() => Priv.Get<Label>(form, "VFOB1").Text == "007.074.000"));
-            Assert.True(Wait(() => viewB.L1Text == "007074000"));
+            Assert.True(Ui.Until(() => Priv.Get<Label>(form, "VFOB1").Text == "007.074.000"));
+            Assert.True(Ui.Until(() => viewB.L1Text == "007074000"));
             Assert.True(Get<bool>("BandBFit"));
 
             // A change on the radio (a band button) comes back by the polling, in band.
             Priv.Call(form, "Band7_MouseDown", Priv.Get<Button>(form, "Band7"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Priv.Click(form, "UpdateTimer_Tick");
-            Assert.True(Wait(() => viewA.L1Text == "014112000"));
+            Assert.True(Ui.Until(() => viewA.L1Text == "014112000"));
             Assert.True(Get<bool>("BandAFit"));
         }
 
@@ -277,8 +277,8 @@ namespace Tests
             }
             int mark = radio.Log.Count;
             form.Close();
-            Assert.True(Wait(() => radio.Log.Skip(mark).Contains("AI0;")));
-            Wait(() => false, 500);
+            Assert.True(Ui.Until(() => radio.Log.Skip(mark).Contains("AI0;")));
+            Ui.Until(() => false, 500);
             Assert.Equal(new[] { "TX0;", "MX0;", "FS0;", "AI0;" }, radio.Log.Skip(mark));
         }
 
@@ -318,12 +318,12 @@ namespace Tests
             form = new MainForm();
             SerialEvents();
             form.Show();
-            Assert.True(Wait(() => Get<bool>("P0SerialStarted") || Get<bool>("NetworkStarted"), 15000), "the radio answered");
+            Assert.True(Ui.Until(() => Get<bool>("P0SerialStarted") || Get<bool>("NetworkStarted"), 15000), "the radio answered");
             Assert.Empty(Application.OpenForms.OfType<FenveTec.P0SerialControl>());
             // The tests drive the polling and the FastTimer requests themselves.
             Timer("UpdateTimer").Stop();
             Timer("FastTimer").Stop();
-            Wait(() => false, 300);
+            Ui.Until(() => false, 300);
         }
 
         // The .NET Framework raises DataReceived on a worker thread while bytes wait in the open port.
@@ -348,17 +348,6 @@ namespace Tests
 
         static void Set(string name, object value) => Priv.Set(G, name, value);
 
-        static bool Wait(Func<bool> done, int ms = 5000)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > until) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
 
         static readonly System.Random random = new System.Random();
 

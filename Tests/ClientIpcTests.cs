@@ -102,16 +102,7 @@ namespace Tests
 
         static bool Running(Form main, string timer) => Priv.Get<System.Windows.Forms.Timer>(main, timer).Enabled;
 
-        static void PumpUntil(Func<bool> done, int ms = 3000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.ElapsedMilliseconds < ms, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
+        static void PumpUntil(Func<bool> done, int ms = 3000) => Assert.True(Ui.Until(done, ms), "timed out");
 
         static Color Border(Form form, string button) => Priv.Get<Button>(form, button).FlatAppearance.BorderColor;
 

@@ -61,7 +61,7 @@ namespace Tests
             // Learn: the radio's settings and the typed name into channel 651, shown with its repeater shift.
             view.Rows[0].Cells[5].Value = "Repeater";
             CellClick(grid, 7, 0);
-            Assert.True(Wait(() => (string)view.Rows[0].Cells[1].Value == "145.500000"));
+            Assert.True(Ui.Until(() => (string)view.Rows[0].Cells[1].Value == "145.500000"));
             Assert.Equal(new[] { "FA145500000;", "FB146000000;", "MD04;", "FT0;", "OS01;", "Repeater" },
                 new[] { 1, 2, 3, 19, 34, 52 }.Select(s => mem[651, s]));
             Assert.Equal("[Shift]  +0.5 MHz", view.Rows[0].Cells[2].Value);
@@ -71,7 +71,7 @@ namespace Tests
             Cat("FA007100000;MD01;OS00;");
             int mark = Log.Count;
             CellClick(grid, 6, 0);
-            Assert.True(Wait(() => Log.Skip(mark).Contains("BY;")));
+            Assert.True(Ui.Until(() => Log.Skip(mark).Contains("BY;")));
             Assert.Equal(new[] { "FA145500000;", "FB146000000;", "MD04;", "FT0;", "OS01;", "BY;" }, Log.Skip(mark));
             Assert.Equal("FA145500000;", Priv.Call(form, "WriteToReadFromSerial", "FA;", 10, 5, 10, "FA"));
 
@@ -87,7 +87,7 @@ namespace Tests
             Priv.Get<CheckBox>(grid, "MClearCheckBox").Checked = false;
             CellClick(grid, 8, 4);
             Assert.Equal("", mem[655, 1]);
-            Assert.True(Wait(() => !Get<bool>("RemoteMemoryClear")));
+            Assert.True(Ui.Until(() => !Get<bool>("RemoteMemoryClear")));
 
             // The 16 block menu items.
             for (int n = 1; n <= 16; n++)
@@ -126,24 +126,24 @@ namespace Tests
 
             int mark = Log.Count;
             Priv.Click(grid, "ScanSelectedButton_Click");
-            Assert.True(Wait(() => Log.Skip(mark).Count(c => c == "FA145500000;") >= 2));
+            Assert.True(Ui.Until(() => Log.Skip(mark).Count(c => c == "FA145500000;") >= 2));
             var sets = Log.Skip(mark).Where(c => c.StartsWith("FA14")).ToList();
             Assert.Equal(new[] { "FA145500000;", "FA145700000;", "FA145500000;" }, sets.Take(3));
             Assert.DoesNotContain("FA145600000;", sets);
 
             // The radio reports busy (BY10): the scan holds on the channel until it is quiet again.
             Cat("BY10;");
-            Assert.True(Wait(() => Priv.Get<ToolStripStatusLabel>(grid, "StatusLabel").Text.Contains("Stopped scanning")));
+            Assert.True(Ui.Until(() => Priv.Get<ToolStripStatusLabel>(grid, "StatusLabel").Text.Contains("Stopped scanning")));
             int held = loads();
-            Wait(() => false, 1500);
+            Ui.Until(() => false, 1500);
             Assert.Equal(held, loads());
             Cat("BY00;");
-            Assert.True(Wait(() => loads() > held + 1));
+            Assert.True(Ui.Until(() => loads() > held + 1));
 
             Priv.Click(grid, "StopScanningButton_Click");
-            Wait(() => false, 300);
+            Ui.Until(() => false, 300);
             held = loads();
-            Wait(() => false, 1000);
+            Ui.Until(() => false, 1000);
             Assert.Equal(held, loads());
             Assert.True(Get<bool>("ScanStopped"));
 
@@ -151,7 +151,7 @@ namespace Tests
             Timer("UpdateTimer").Stop();
             mark = Log.Count;
             Priv.Click(grid, "FastScanSelectedButton_Click");
-            Assert.True(Wait(() => Log.Skip(mark).Contains("FA145700000;")));
+            Assert.True(Ui.Until(() => Log.Skip(mark).Contains("FA145700000;")));
             Priv.Click(grid, "StopScanningButton_Click");
             Assert.Equal(new[] { "MD04;", "FA145500000;", "BY;", "MD04;", "FA145700000;", "BY;" }, Log.Skip(mark).Take(6));
         }
@@ -171,16 +171,16 @@ namespace Tests
             view.Rows[0].Cells[5].Value = "25";
             view.Rows[0].Cells[4].Value = "2m";
             CellClick(grid, 6, 0);
-            Assert.True(Wait(() => rng[0, 1] == "FA145000000;"));
+            Assert.True(Ui.Until(() => rng[0, 1] == "FA145000000;"));
             Cat("FA145100000;");
             CellClick(grid, 7, 0);
-            Assert.True(Wait(() => rng[0, 52] == "FA145100000;"));
+            Assert.True(Ui.Until(() => rng[0, 52] == "FA145100000;"));
             Assert.Equal(new[] { "MD04;", "25", "2m" }, new[] { rng[0, 3], rng[0, 53], rng[0, 54] });
-            Assert.True(Wait(() => (string)view.Rows[0].Cells[2].Value == "145.100000"));
+            Assert.True(Ui.Until(() => (string)view.Rows[0].Cells[2].Value == "145.100000"));
 
             // Clear a line.
             CellClick(grid, 6, 1);
-            Assert.True(Wait(() => rng[1, 1] == "FA145100000;"));
+            Assert.True(Ui.Until(() => rng[1, 1] == "FA145100000;"));
             Priv.Get<CheckBox>(grid, "RClearCheckBox").Checked = false;
             CellClick(grid, 8, 1);
             Assert.Equal("", rng[1, 1]);
@@ -188,7 +188,7 @@ namespace Tests
             // Scan one line: mode and start, then one frequency a step until the end.
             int mark = Log.Count;
             CellClick(grid, 9, 0);
-            Assert.True(Wait(() => Priv.Get<Button>(grid, "ScanAllButton").Enabled, 8000));
+            Assert.True(Ui.Until(() => Priv.Get<Button>(grid, "ScanAllButton").Enabled, 8000));
             Assert.Equal(new[] { "MD04;", "FA145000000;", "FA145000000;", "BY;", "FA145025000;", "BY;", "FA145050000;", "BY;",
                 "FA145075000;", "BY;", "FA145100000;", "BY;" }, Log.Skip(mark));
 
@@ -197,16 +197,16 @@ namespace Tests
             Assert.Equal("On", rng[0, 51]);
             mark = Log.Count;
             CellClick(grid, 9, 0);
-            Assert.True(Wait(() => Log.Skip(mark).Count(c => c == "FA145000000;") >= 3, 8000));
+            Assert.True(Ui.Until(() => Log.Skip(mark).Count(c => c == "FA145000000;") >= 3, 8000));
             Timer("UpdateTimer").Start();
             CellClick(grid, 1, 5);
             Cat("BY10;");
-            Assert.True(Wait(() => Priv.Get<System.Windows.Forms.Timer>(grid, "DelayTimer").Enabled));
+            Assert.True(Ui.Until(() => Priv.Get<System.Windows.Forms.Timer>(grid, "DelayTimer").Enabled));
             int held = Log.Count(c => c.StartsWith("FA145") && c != "FA145000000;");
-            Wait(() => false, 1500);
+            Ui.Until(() => false, 1500);
             Assert.Equal(held, Log.Count(c => c.StartsWith("FA145") && c != "FA145000000;"));
             Cat("BY00;");
-            Assert.True(Wait(() => Log.Count(c => c.StartsWith("FA145") && c != "FA145000000;") > held));
+            Assert.True(Ui.Until(() => Log.Count(c => c.StartsWith("FA145") && c != "FA145000000;") > held));
             Timer("UpdateTimer").Stop();
             Priv.Click(grid, "StopScanningButton_Click");
 
@@ -218,7 +218,7 @@ namespace Tests
             rng[1, 51] = "On";
             mark = Log.Count;
             Priv.Click(grid, "ScanAllButton_Click");
-            Assert.True(Wait(() => Log.Skip(mark).SkipWhile(c => c != "FA145225000;").Contains("FA145000000;"), 10000));
+            Assert.True(Ui.Until(() => Log.Skip(mark).SkipWhile(c => c != "FA145225000;").Contains("FA145000000;"), 10000));
             Priv.Click(grid, "StopScanningButton_Click");
             grid.Close();
             Assert.True(Priv.Get<Button>(form, "ReadallMemories").Enabled);
@@ -240,7 +240,7 @@ namespace Tests
             Priv.Call(form, "Band15_MouseDown", Priv.Get<Button>(form, "Band15"), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
             Assert.Single(Application.OpenForms.OfType<DataGridMemoryScan>());
             Assert.Equal(new[] { 600000, 700000, 800000, 900000 }, new[] { "Shift080", "Shift081", "Shift082", "Shift083" }.Select(Get<int>));
-            Wait(() => false, 600);
+            Ui.Until(() => false, 600);
             Assert.Equal(new[] { "AI0;", "AI;", "EX080;", "EX081;", "EX082;", "EX083;", "AI1;", "AI;" }, Log.Skip(mark));
         }
 
@@ -319,7 +319,7 @@ namespace Tests
         {
             string near = Path.Combine(dir, "ptya"), far = Path.Combine(dir, "ptyb");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
-            Wait(() => File.Exists(near) && File.Exists(far));
+            Ui.Until(() => File.Exists(near) && File.Exists(far));
             logFile = Path.Combine(dir, "radio.log");
             rig = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(typeof(ClientMemoryTests).Assembly.Location), "Transceiver.exe") + "\" \"" + far + "\" --log \"" + logFile + "\"") { UseShellExecute = false });
 
@@ -355,7 +355,7 @@ namespace Tests
                 }
             }) { IsBackground = true }.Start();
             Modal(() => form.Show());
-            Assert.True(Wait(() => Get<bool>("P0SerialStarted")), "the radio answered");
+            Assert.True(Ui.Until(() => Get<bool>("P0SerialStarted")), "the radio answered");
             // The tests start the info polling themselves where a job needs it.
             Timer("UpdateTimer").Stop();
         }
@@ -365,7 +365,7 @@ namespace Tests
         {
             int count = Log.Count + commands.Count(c => c == ';');
             Priv.Call(form, "P0WriteToSerial", commands);
-            Assert.True(Wait(() => Log.Count >= count));
+            Assert.True(Ui.Until(() => Log.Count >= count));
         }
 
         static void CellClick(Form grid, int column, int row)
@@ -383,7 +383,7 @@ namespace Tests
             })), null, 40000, Timeout.Infinite))
             {
                 action();
-                Wait(() => false, 100);
+                Ui.Until(() => false, 100);
             }
         }
 
@@ -405,16 +405,5 @@ namespace Tests
 
         static void Set(string name, object value) => Priv.Set(G, name, value);
 
-        static bool Wait(Func<bool> done, int ms = 5000)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > until) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
     }
 }

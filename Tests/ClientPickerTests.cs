@@ -52,13 +52,13 @@ namespace Tests
 
             int mark = Log.Count;
             Pick("bandSelectToolStripMenuItem_Click", "B05");
-            Assert.True(Wait(() => Log.Count >= mark + 7));
+            Assert.True(Ui.Until(() => Log.Count >= mark + 7));
             Assert.Equal(new[] { "CT00;", "OS00;", "CT0;", "OS;", bands[5, 5], bands[5, 2], bands[5, 2] }, Log.Skip(mark));
             Assert.Equal(Color.Green, Priv.Get<Button>(form, "Band6").FlatAppearance.BorderColor);
 
             Pick("ctcssSelectToolStripMenuItem_Click", "B12");
             Pick("dcsSelectToolStripMenuItem_Click", "B103");
-            Assert.True(Wait(() => Log.Contains("CN01103;")));
+            Assert.True(Ui.Until(() => Log.Contains("CN01103;")));
             Assert.Contains("CN00012;", Log);
             Assert.Equal(12, Get<int>("CurCTCSSIndex"));
             Assert.Equal(103, Get<int>("CurDCSIndex"));
@@ -67,7 +67,7 @@ namespace Tests
             mark = Log.Count;
             foreach (var (menu, current) in new[] { ("bandSelectToolStripMenuItem_Click", "B05"), ("ctcssSelectToolStripMenuItem_Click", "B12"), ("dcsSelectToolStripMenuItem_Click", "B103") })
                 Pick(menu, "CancelButton", picker => Assert.Equal(Color.Green, Find<Button>(picker, current).FlatAppearance.BorderColor));
-            Wait(() => false, 500);
+            Ui.Until(() => false, 500);
             Assert.Equal(mark, Log.Count);
             Assert.Equal(5, Get<int>("CurBandIndex"));
             Assert.Equal(12, Get<int>("CurCTCSSIndex"));
@@ -96,7 +96,7 @@ namespace Tests
                 Priv.Click(input, "Accept_Click");
             });
             Assert.True(refused);
-            Assert.True(Wait(() => Log.Contains("EX0820700;")));
+            Assert.True(Ui.Until(() => Log.Contains("EX0820700;")));
             Assert.Equal(700000, Get<int>("Shift082"));
             Assert.Equal("0700 kHz", Priv.Get<Button>(form, "ShiftValueButton").Text);
         }
@@ -115,7 +115,7 @@ namespace Tests
                 foreach (var s in new[] { "-", "-0", "-01", "-015", "-0150" }) t.Text = s;
                 Priv.Click(input, "Accept_Click");
             });
-            Assert.True(Wait(() => Log.Contains("RD0150;")));
+            Assert.True(Ui.Until(() => Log.Contains("RD0150;")));
             Assert.Equal(-150, Get<int>("ClarSetValue"));
 
             int mark = Log.Count;
@@ -125,7 +125,7 @@ namespace Tests
                 input.Close();
             });
             Priv.Click(form, "ClarRXButton_Click");
-            Assert.True(Wait(() => Log.Contains("RT1;")));
+            Assert.True(Ui.Until(() => Log.Contains("RT1;")));
             Assert.Equal(new[] { "RT1;" }, Log.Skip(mark));
             Assert.Equal(-150, Get<int>("ClarSetValue"));
         }
@@ -137,35 +137,35 @@ namespace Tests
             Connect();
             Priv.Click(form, "keyerToolStripMenuItem_Click");
             var keyer = Application.OpenForms.OfType<FenveTec.KeyerForm>().Single();
-            Wait(() => false, 700);     // its one-shot UpdateTimer loads the stored texts first
+            Ui.Until(() => false, 700);     // its one-shot UpdateTimer loads the stored texts first
 
             Find<TextBox>(keyer, "CWText2").Text = "CQ TEST";
             Priv.Click(keyer, "Text2SaveButton_Click");
             Priv.Click(keyer, "PlayTextButton2_Click");
-            Assert.True(Wait(() => Log.Contains("KY2;")));
+            Assert.True(Ui.Until(() => Log.Contains("KY2;")));
             Assert.Contains("EX0190;", Log);
             Assert.Contains("KM2" + "CQ TEST".PadRight(50) + ";", Log);
             Assert.Equal("0", Get<string>("EX019Str"));
 
             Priv.Click(keyer, "StartRecButton4_Click");
-            Assert.True(Wait(() => Log.Contains("LM04;")));
+            Assert.True(Ui.Until(() => Log.Contains("LM04;")));
             Priv.Click(keyer, "StopRecButton_Click");
-            Assert.True(Wait(() => Log.Contains("LM00;")));
+            Assert.True(Ui.Until(() => Log.Contains("LM00;")));
 
             Priv.Click(keyer, "PlayVoiceButton3_Click");
-            Assert.True(Wait(() => Log.Contains("PB03;")));
+            Assert.True(Ui.Until(() => Log.Contains("PB03;")));
             Priv.Click(keyer, "StopPlayButton_Click");
-            Assert.True(Wait(() => Log.Contains("PB00;")));
+            Assert.True(Ui.Until(() => Log.Contains("PB00;")));
             Assert.True(Get<bool>("Play_Stopped"));
 
             // A play left running ends itself at 20 s (200 ticks): the radio gets the stop, KeyerForm unlocks.
             int mark = Log.Count;
             Priv.Click(keyer, "PlayVoiceButton1_Click");
-            Assert.True(Wait(() => Log.Contains("PB01;")));
+            Assert.True(Ui.Until(() => Log.Contains("PB01;")));
             Assert.False(Find<Button>(keyer, "PlayVoiceButton2").Enabled);
             Set("Play_Counter", 198);
-            Assert.True(Wait(() => Log.Skip(mark).Contains("PB00;")));
-            Assert.True(Wait(() => Find<Button>(keyer, "PlayVoiceButton2").Enabled));
+            Assert.True(Ui.Until(() => Log.Skip(mark).Contains("PB00;")));
+            Assert.True(Ui.Until(() => Find<Button>(keyer, "PlayVoiceButton2").Enabled));
         }
 
         // ---------------------------------------------------------------- job 4
@@ -177,9 +177,9 @@ namespace Tests
             Set("MOXTimeoutValue", 2);
 
             Priv.Click(form, "TXButton_Click");
-            Assert.True(Wait(() => Get<bool>("TXActive")));     // the radio's answer "TX1;"
+            Assert.True(Ui.Until(() => Get<bool>("TXActive")));     // the radio's answer "TX1;"
             Priv.Click(form, "MoxOnOffButton_Click");
-            Assert.True(Wait(() => Log.Contains("MX1;")));
+            Assert.True(Ui.Until(() => Log.Contains("MX1;")));
 
             Priv.Click(form, "ClockTimer_Tick");
             Assert.InRange((Get<DateTime>("TXCountDownTime") - DateTime.Now).TotalSeconds, 50, 61);
@@ -191,7 +191,7 @@ namespace Tests
             Set("TXCountDownTime", DateTime.Now.AddSeconds(-1));
             Set("MOXCountDownTime", DateTime.Now.AddSeconds(-1));
             Priv.Click(form, "ClockTimer_Tick");
-            Assert.True(Wait(() => Log.Contains("TX0;") && Log.Contains("MX0;") && !Get<bool>("TXActive")));
+            Assert.True(Ui.Until(() => Log.Contains("TX0;") && Log.Contains("MX0;") && !Get<bool>("TXActive")));
             Assert.False(Get<bool>("MOX_On_Off"));
 
             Set("ShowLocalTime", "1");
@@ -214,18 +214,18 @@ namespace Tests
             Priv.Click(form, "vfoBViewToolStripMenuItem_Click");
             var view = Application.OpenForms.OfType<FenveTec.VFOBViewForm>().Single();
             Assert.True(Get<bool>("BandBFit"));
-            Assert.True(Wait(() => Find<Panel>(view, "panel1").BackColor == Color.FromArgb(240, 240, 240)));
+            Assert.True(Ui.Until(() => Find<Panel>(view, "panel1").BackColor == Color.FromArgb(240, 240, 240)));
 
             Set("FrequencyB", 100000000);   // outside the regular bands: the editor says so, the view turns orange
-            Assert.True(Wait(() => Find<Panel>(view, "panel1").BackColor == Color.FromArgb(255, 192, 128)));
+            Assert.True(Ui.Until(() => Find<Panel>(view, "panel1").BackColor == Color.FromArgb(255, 192, 128)));
             Assert.Equal(Color.Orange, Application.OpenForms.OfType<FenveTec.VFOBEditForm>().Single().BackColor);
 
             Set("VFOBViewClose", true);
             Set("VFOBEditClose", true);
-            Assert.True(Wait(() => !Application.OpenForms.OfType<FenveTec.VFOBViewForm>().Any() && !Application.OpenForms.OfType<FenveTec.VFOBEditForm>().Any()));
+            Assert.True(Ui.Until(() => !Application.OpenForms.OfType<FenveTec.VFOBViewForm>().Any() && !Application.OpenForms.OfType<FenveTec.VFOBEditForm>().Any()));
             Priv.Click(form, "vfoBEditToolStripMenuItem_Click");
             Priv.Click(form, "vfoBViewToolStripMenuItem_Click");
-            Wait(() => false, 500);
+            Ui.Until(() => false, 500);
             Assert.Single(Application.OpenForms.OfType<FenveTec.VFOBViewForm>());
             Assert.Single(Application.OpenForms.OfType<FenveTec.VFOBEditForm>());
         }
@@ -267,7 +267,7 @@ namespace Tests
         {
             string near = Path.Combine(dir, "radioa"), far = Path.Combine(dir, "radiob");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
-            Assert.True(Wait(() => File.Exists(near) && File.Exists(far)));
+            Assert.True(Ui.Until(() => File.Exists(near) && File.Exists(far)));
             rig = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(typeof(ClientPickerTests).Assembly.Location), "Transceiver.exe") + "\" \"" + far + "\" --log \"" + LogFile + "\"") { UseShellExecute = false });
 
             foreach (var flag in new[] { "P0SerialStarted", "NetworkStarted", "P0SerialActive", "NetworkActive", "DaltezoRunning", "MemoryLock", "RangeScanLock",
@@ -299,9 +299,9 @@ namespace Tests
                 }
             }) { IsBackground = true }.Start();
             form.Show();
-            Assert.True(Wait(() => Get<bool>("P0SerialStarted"), 15000), "the radio answered");
+            Assert.True(Ui.Until(() => Get<bool>("P0SerialStarted"), 15000), "the radio answered");
             Timer("UpdateTimer").Stop();
-            Wait(() => false, 300);
+            Ui.Until(() => false, 300);
         }
 
         string LogFile => Path.Combine(dir, "radio.log");
@@ -324,16 +324,5 @@ namespace Tests
 
         static void Set(string name, object value) => Priv.Set(G, name, value);
 
-        static bool Wait(Func<bool> done, int ms = 5000)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > until) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
     }
 }

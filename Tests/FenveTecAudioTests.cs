@@ -60,22 +60,9 @@ namespace Tests
             return form;
         }
 
-        static void PumpUntil(Func<bool> done, int ms = 5000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.ElapsedMilliseconds < ms, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
+        static void PumpUntil(Func<bool> done, int ms = 5000) => Assert.True(Ui.Until(done, ms), "timed out");
 
-        static void Pump(int ms)
-        {
-            var watch = Stopwatch.StartNew();
-            PumpUntil(() => watch.ElapsedMilliseconds >= ms);
-        }
+        static void Pump(int ms) => Ui.Pump(ms);
 
         // Answers every message box that opens while act runs and returns their captions.
         static List<string> Answer(DialogResult answer, Action act)

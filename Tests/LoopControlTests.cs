@@ -63,26 +63,8 @@ namespace Tests
         }
     }
 
-    static class Ui
+    static partial class Ui
     {
-        public static void Pump(int ms)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < until);
-        }
-
-        public static bool Until(Func<bool> done, int ms)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > until) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
-
         // Answers each modal dialog (message boxes and the program's own forms) that opens while
         // action runs; answer gets the dialog and returns false to leave it open for now.
         public static void WithDialogs(Func<Form, bool> answer, Action action)

@@ -48,12 +48,7 @@ namespace Tests
 
         static void Pump(Func<bool> done, int timeoutMs = 5000)
         {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < timeoutMs)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
+            Ui.Until(done, timeoutMs);
             Application.DoEvents();
         }
 

@@ -38,10 +38,10 @@ namespace Tests
             radioLog = Path.Combine(dir, "radio.log");
             played = Path.Combine(dir, "played.wav");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
-            if (!Until(() => File.Exists(near) && File.Exists(far), 5000)) { Dispose(); throw new Exception("socat made no pty pair"); }
+            if (!Ui.Until(() => File.Exists(near) && File.Exists(far), 5000)) { Dispose(); throw new Exception("socat made no pty pair"); }
             var bin = Path.GetDirectoryName(typeof(SS.SerialSetup).Assembly.Location);
             radio = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "Transceiver.exe") + "\" \"" + far + "\" --log \"" + radioLog + "\"") { UseShellExecute = false });
-            if (!Until(() => File.Exists(radioLog), 5000)) { Dispose(); throw new Exception("the radio did not start"); }
+            if (!Ui.Until(() => File.Exists(radioLog), 5000)) { Dispose(); throw new Exception("the radio did not start"); }
             ports = Environment.GetEnvironmentVariable("WMI_SERIAL_PORTS");
             playback = Environment.GetEnvironmentVariable("NAUDIO_PLAYBACK_FILE");
             Environment.SetEnvironmentVariable("WMI_SERIAL_PORTS", near);
@@ -89,7 +89,7 @@ namespace Tests
             File.WriteAllLines(ini, lines);
             var captions = Answer(answer, () => form = new SS.SerialSetup());
             form.Show();
-            Pump(100);
+            Ui.Pump(100);
             return captions;
         }
 
@@ -117,16 +117,7 @@ namespace Tests
 
         string RadioLog() { using (var r = new StreamReader(new FileStream(radioLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) return r.ReadToEnd(); }
 
-        bool RadioGot(string command, int ms = 3000) => Until(() => RadioLog().Contains(" " + command + "\n"), ms);
-
-        static void Pump(int ms) { var until = DateTime.Now.AddMilliseconds(ms); do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < until); }
-
-        static bool Until(Func<bool> done, int ms)
-        {
-            var until = DateTime.Now.AddMilliseconds(ms);
-            while (!done()) { if (DateTime.Now > until) return false; Application.DoEvents(); Thread.Sleep(10); }
-            return true;
-        }
+        bool RadioGot(string command, int ms = 3000) => Ui.Until(() => RadioLog().Contains(" " + command + "\n"), ms);
 
         static List<string> Answer(DialogResult answer, Action act)
         {
@@ -183,7 +174,7 @@ namespace Tests
 
             public string[] Got { get { lock (got) return got.ToArray(); } }
 
-            public bool WaitFor(string reply, int ms = 3000) => Until(() => Got.Contains(reply), ms);
+            public bool WaitFor(string reply, int ms = 3000) => Ui.Until(() => Got.Contains(reply), ms);
 
             public void Dispose() { udpIn?.Close(); tcpIn?.Stop(); }
         }
@@ -333,9 +324,9 @@ namespace Tests
 
                 client.Send("FenveTecTX1;");
                 Assert.True(RadioGot("TX1;"));
-                Assert.True(Until(() => SS.SerialSetup.Watch2.IsRunning, 1000));
+                Assert.True(Ui.Until(() => SS.SerialSetup.Watch2.IsRunning, 1000));
                 client.Send("FenveTecTX0;");
-                Assert.True(Until(() => !SS.SerialSetup.Watch2.IsRunning && SS.SerialSetup.Watch2.ElapsedTicks == 0, 2000));
+                Assert.True(Ui.Until(() => !SS.SerialSetup.Watch2.IsRunning && SS.SerialSetup.Watch2.ElapsedTicks == 0, 2000));
             }
         }
 
@@ -377,7 +368,7 @@ namespace Tests
             {
                 Connect();
                 var ep = new IPEndPoint(IPAddress.Any, 0);
-                Pump(300);
+                Ui.Pump(300);
                 Assert.Throws<SocketException>(() => audio.Receive(ref ep));
 
                 client.Send("FenveTecBY10;");
@@ -385,7 +376,7 @@ namespace Tests
                 client.Send("FenveTecBY;");
                 Assert.True(client.WaitFor("BY10"));
                 byte[] packet = null;
-                Assert.True(Until(() => audio.Available > 0, 2000));
+                Assert.True(Ui.Until(() => audio.Available > 0, 2000));
                 packet = audio.Receive(ref ep);
                 using (var inflate = new DeflateStream(new MemoryStream(packet), CompressionMode.Decompress))
                 using (var pcm = new MemoryStream())
@@ -409,15 +400,15 @@ namespace Tests
                 for (var i = 0; i < pcm.Length; i += 2) { pcm[i] = 0x34; pcm[i + 1] = 0x12; }
                 var packet = SS.SerialSetup.Compress(pcm);
                 sender.Send(new byte[] { 40 }, 1, to);
-                Assert.True(Until(() => SS.SerialSetup.Audio_RX_PackageCnt == 1, 2000));
+                Assert.True(Ui.Until(() => SS.SerialSetup.Audio_RX_PackageCnt == 1, 2000));
                 Assert.Equal(0.4f, F<NAudio.Wave.WaveOut>("RedirectWaveOut").Volume, 3);
                 sender.Send(new byte[] { 100 }, 1, to);
                 for (var n = 0; n < 20; n++) { sender.Send(packet, packet.Length, to); Thread.Sleep(15); }
-                Assert.True(Until(() => SS.SerialSetup.Audio_RX_PackageCnt == 22, 2000));
-                Pump(500);
+                Assert.True(Ui.Until(() => SS.SerialSetup.Audio_RX_PackageCnt == 22, 2000));
+                Ui.Pump(500);
             }
             Priv.Click(form, "Disconnect_Button_Click");
-            Pump(300);
+            Ui.Pump(300);
             var wav = File.ReadAllBytes(played);
             var samples = Enumerable.Range(0, (wav.Length - 44) / 2).Select(i => BitConverter.ToInt16(wav, 44 + 2 * i));
             Assert.True(samples.Count(s => s == 0x1234) >= 20 * 660);
@@ -463,7 +454,7 @@ namespace Tests
             Connect();
             Priv.Click(form, "Disconnect_Button_Click");
             Assert.False(F<SerialPort>("P0SerialPort").IsOpen);
-            Assert.True(Until(() => !F<System.ComponentModel.BackgroundWorker>("ReceiveCAT").IsBusy, 3000), "CAT listener still running");
+            Assert.True(Ui.Until(() => !F<System.ComponentModel.BackgroundWorker>("ReceiveCAT").IsBusy, 3000), "CAT listener still running");
             Connect();
             using (var client = new Client(udp))
             {

@@ -1,5 +1,7 @@
 using System;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 // The forms share static state and one display, so the tests run one at a time.
@@ -32,6 +34,28 @@ namespace Tests
         {
             var type = target as Type ?? target.GetType();
             type.GetField(field, All).SetValue(target is Type ? null : target, value);
+        }
+    }
+
+    // Runs the window thread's messages while a test waits, as the program's own message loop would.
+    static partial class Ui
+    {
+        public static void Pump(int ms)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < until);
+        }
+
+        public static bool Until(Func<bool> done, int ms = 5000)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            while (!done())
+            {
+                if (DateTime.Now > until) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
         }
     }
 }
