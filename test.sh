@@ -8,12 +8,15 @@ dotnet build Suite.slnx
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 classes=$(grep -ho "public class [A-Za-z]*Tests\b" Tests/*.cs | sed 's/public class //' | sort)
 cd bin
+# The runner runs from beside the programs, so their base folder (ini files, logs, the exe they start)
+# is the one they have when users start them.
+cp "$packages/xunit.runner.console/2.9.3/tools/net48/"xunit.{console.exe,console.exe.config,runner.*.dll} .
 : > TestResult.txt
 for class in $classes; do
     # stubs/serial: tests open socat ptys as serial ports in the runner process.
     status=0
     timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PWD/ptyline.so" \
-        mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -noappdomain \
+        mono xunit.console.exe Tests.dll -noappdomain \
         -class "Tests.$class" "$@" 2>&1 | tee -a TestResult.txt || status=$?
     if [ "$status" -eq 124 ]; then echo "   Tests  Total: 1, Errors: 1, Failed: 0 ($class timed out)" | tee -a TestResult.txt; fi
 done

@@ -154,7 +154,7 @@ namespace Tests
     public class LoopControlTests : IDisposable
     {
         // Ini lines (1-based), in the order LoopControl.6.cs reads them.
-        const int P1Port = 1, P1Baud = 2, P1Data = 3, P1Stop = 4, P1Parity = 5, P1Hand = 6, P1Dtr = 7, P2Port = 8,
+        const int P1Port = 1, P1Baud = 2, P1Data = 3, P1Stop = 4, P1Parity = 5, P1Hand = 6, P1Dtr = 7, P2Port = 8, P2Baud = 9,
             P1Reroute = 15, P1Auto = 16, P1Midi = 18, P1Baby = 19, P2Offset = 25, P2SetLoop = 26, P2Reroute = 29, P2Auto = 30,
             AutoFreq = 35, Extra = 36, P1EOL = 37, P2EOL = 39, FT8 = 41, WinX = 42, WinY = 43, BarX = 46, BarY = 47,
             ShowTuning = 48, LastActive = 71, IP = 72, Port = 73;
@@ -529,7 +529,9 @@ namespace Tests
             Assert.True(F<SerialPort>("P1SerialPort").IsOpen);
         }
 
-        // Job 7: Restart frees the ports and starts the program anew.
+        // Job 7: Restart frees the ports and starts the program anew; the new instance ignores the old
+        // one's close request (issue 15: it has no window yet), opens with the saved settings and later
+        // closes through its own closing.
         [Fact]
         public void RestartFreesPortsAndStartsNewInstance()
         {
@@ -538,18 +540,28 @@ namespace Tests
             Click("P1Connect_Button_Click");
             var port1 = F<SerialPort>("P1SerialPort");
             Assert.True(port1.IsOpen);
+            F<ComboBox>("P2BaudRate_cmbBox").Text = "4800";
             int me = Process.GetCurrentProcess().Id;
-            Func<int[]> children = () => Directory.GetDirectories("/proc").Select(d => Path.GetFileName(d))
-                .Where(n => n.All(char.IsDigit)).Select(int.Parse).Where(pid =>
-                {
-                    try { return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1].Split(' ')[1] == me.ToString()
-                        && File.ReadAllText("/proc/" + pid + "/cmdline").Contains("LoopControl.exe"); }
-                    catch (Exception) { return false; }
-                }).ToArray();
+            long log = Programs.LogLength("LoopControl");
             Click("RestartButton_Click");
             Assert.False(port1.IsOpen);
-            Assert.True(Ui.Until(() => children().Length == 1, 3000));
-            foreach (var pid in children()) Process.GetProcessById(pid).Kill();
+            int[] child = null;
+            try
+            {
+                Assert.True(Ui.Until(() => (child = Programs.StartedBy(me, "LoopControl.exe")).Length == 1, 3000));
+                Assert.True(Ui.Until(() => Programs.LogSince("LoopControl", log).Contains("LoopControl utility App Started."), 20000));
+                Ui.Pump(4000);
+                Assert.Single(Programs.StartedBy(me, "LoopControl.exe"));
+
+                Process.GetProcessById(child[0]).CloseMainWindow();
+                Assert.True(Ui.Until(() => Programs.StartedBy(me, "LoopControl.exe").Length == 0, 10000));
+                Assert.Contains("Serialport Window is Closed", Programs.LogSince("LoopControl", log));
+                Assert.Equal("4800", File.ReadAllLines(ini)[P2Baud - 1]);
+            }
+            finally
+            {
+                Programs.Kill(me, "LoopControl.exe");
+            }
         }
 
         // ---- issue 7 ----

@@ -34,5 +34,30 @@ namespace Tests
             }
             Directory.Delete(dir, true);
         }
+
+        // Job 2 (issue 15): when the countdown ends the monitor starts SerialServer.exe, and its watch
+        // then finds that server running.
+        [Fact]
+        public void CountdownStartsServerAndTheWatchFindsIt()
+        {
+            int me = Process.GetCurrentProcess().Id;
+            using (var form = new SerialMonitor.SerialMonitor())
+            {
+                var label = Priv.Get<Label>(form, "RestartTime");
+                Priv.Click(form, "CheckTimer_Tick");
+                SerialServerTests.SetElapsed(Priv.Get<Stopwatch>(typeof(SerialMonitor.SerialMonitor), "Watch2"), TimeSpan.FromMinutes(2));
+                Priv.Click(form, "ClockTimer_Tick");
+                Assert.Equal("SerialServer.exe should be running, checking!", label.Text);
+                try
+                {
+                    Assert.True(Ui.Until(() => { Priv.Click(form, "CheckTimer_Tick"); return label.Text == "SerialServer.exe is currently running."; }, 15000));
+                    Assert.Single(Programs.StartedBy(me, "SerialServer.exe"));
+                }
+                finally
+                {
+                    Programs.Kill(me, "SerialServer.exe");
+                }
+            }
+        }
     }
 }

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -67,7 +68,8 @@ namespace Tests
                     Priv.Get<UdpClient>(form, "Audio_listener")?.Close();
                 }
                 serialEvents?.Join(2000);
-                KillMonitors();
+                // SerialMonitor.exe, which the window starts when it lies in the program's base folder.
+                Programs.Kill(Process.GetCurrentProcess().Id, "SerialMonitor.exe");
                 foreach (var p in new[] { radio, socat }) { try { p?.Kill(); p?.WaitForExit(2000); } catch (Exception) { } }
                 Environment.SetEnvironmentVariable("WMI_SERIAL_PORTS", ports);
                 Environment.SetEnvironmentVariable("NAUDIO_PLAYBACK_FILE", playback);
@@ -179,25 +181,7 @@ namespace Tests
             public void Dispose() { udpIn?.Close(); tcpIn?.Stop(); }
         }
 
-        // SerialMonitor.exe, which the window starts when it lies in the program's base folder.
-        static int KillMonitors()
-        {
-            var me = Process.GetCurrentProcess().Id.ToString();
-            var count = 0;
-            foreach (var proc in Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => n.All(char.IsDigit)))
-            {
-                try
-                {
-                    var cmd = File.ReadAllText("/proc/" + proc + "/cmdline");
-                    var ppid = File.ReadAllText("/proc/" + proc + "/stat").Split(')')[1].Trim().Split(' ')[1];
-                    if (ppid == me && cmd.Contains("SerialMonitor.exe")) { Process.GetProcessById(int.Parse(proc)).Kill(); count++; }
-                }
-                catch (Exception) { }
-            }
-            return count;
-        }
-
-        static void SetElapsed(Stopwatch watch, TimeSpan elapsed)
+        internal static void SetElapsed(Stopwatch watch, TimeSpan elapsed)
         {
             watch.Reset();
             typeof(Stopwatch).GetField("elapsed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -478,6 +462,42 @@ namespace Tests
             Assert.Matches(@" MX0;\n.* TX0;\n.* AI0;\n.* FS0;\n$", RadioLog());
             Assert.False(F<SerialPort>("P0SerialPort").IsOpen);
             Assert.Equal("NewCode", File.ReadAllLines(ini)[0]);
+        }
+
+        // ---- issue 15 ----
+
+        // Job 1: Restart starts a new SerialServer, found by its name, and the old one's closing ends
+        // the SerialMonitor it started through that monitor's own closing; the new server starts a
+        // monitor of its own, and its closing (Shutdown's Close, here a close request) ends it so.
+        [Fact]
+        public void RestartHandsOverToANewServerAndEachClosingEndsItsMonitor()
+        {
+            int me = Process.GetCurrentProcess().Id;
+            long log = Programs.LogLength("SerialMonitor");
+            Func<string, int> logged = line => Regex.Matches(Programs.LogSince("SerialMonitor", log), line).Count;
+            int[] server = null, monitor = null;
+            Start(IniLines(true));
+            Assert.True(Ui.Until(() => logged("Application Started") == 1, 20000));
+            Ui.Pump(4000);
+            try
+            {
+                Priv.Click(form, "RestartButton_Click");
+                Assert.True(form.IsDisposed || !form.Visible);
+                Assert.True(Ui.Until(() => Programs.StartedBy(me, "SerialMonitor.exe").Length == 0, 10000));
+                Assert.Equal(1, logged("Application Stopped"));
+                Assert.True(Ui.Until(() => (server = Programs.StartedBy(me, "SerialServer.exe")).Length == 1, 5000));
+                Assert.Contains(server[0], Process.GetProcessesByName("SerialServer").Select(p => p.Id));
+
+                Assert.True(Ui.Until(() => (monitor = Programs.StartedBy(server[0], "SerialMonitor.exe")).Length == 1 && logged("Application Started") == 2, 30000));
+                Ui.Pump(4000);
+                Process.GetProcessById(server[0]).CloseMainWindow();
+                Assert.True(Ui.Until(() => Programs.StartedBy(me, "SerialServer.exe").Length == 0 && logged("Application Stopped") == 2, 15000));
+                Assert.True(Ui.Until(() => !Programs.Running(monitor[0]), 5000));
+            }
+            finally
+            {
+                Programs.Kill(me, "SerialServer.exe");
+            }
         }
     }
 }

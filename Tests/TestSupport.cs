@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -56,6 +59,54 @@ namespace Tests
                 Thread.Sleep(10);
             }
             return true;
+        }
+    }
+
+    // The suite's programs as processes: those a process started, and the lines they log beside their exe.
+    static class Programs
+    {
+        public static int[] StartedBy(int parent, string exe) =>
+            Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => n.All(char.IsDigit)).Select(int.Parse).Where(pid =>
+            {
+                try
+                {
+                    return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1].Split(' ')[1] == parent.ToString()
+                        && File.ReadAllText("/proc/" + pid + "/cmdline").Contains(exe);
+                }
+                catch (Exception) { return false; }
+            }).ToArray();
+
+        // Ends the processes that parent started running exe, and the programs these started.
+        public static void Kill(int parent, string exe)
+        {
+            foreach (var pid in StartedBy(parent, exe))
+            {
+                Kill(pid, ".exe");
+                try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
+            }
+        }
+
+        // Whether the process runs still (not ended, nor a zombie waiting for its parent).
+        public static bool Running(int pid)
+        {
+            try { return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1][0] != 'Z'; }
+            catch (Exception) { return false; }
+        }
+
+        public static long LogLength(string program)
+        {
+            var log = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".log"));
+            return log.Exists ? log.Length : 0;
+        }
+
+        // What the program logged after its log had the given length.
+        public static string LogSince(string program, long length)
+        {
+            using (var s = new FileStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".log"), FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+            {
+                s.Position = Math.Min(length, s.Length);
+                return new StreamReader(s).ReadToEnd();
+            }
         }
     }
 }

@@ -3,7 +3,8 @@
 // port. This launcher runs a program's Main in its own process and AppDomain (with the program's
 // .exe.config and command line), and beside it watches every SerialPort the program holds (fields
 // of its open forms and static fields of its types) and raises DataReceived with SerialData.Chars
-// for each open port that holds unread bytes, one call at a time per port.
+// for each open port that holds unread bytes, one call at a time per port. It also hands each close
+// request (Process.CloseMainWindow, see closerequest.c) to the program's main window, as Windows does.
 //
 //   mono SerialLauncher.exe Program.exe [arguments]
 using System;
@@ -32,6 +33,9 @@ namespace SerialLauncher
         [DllImport("__Internal")]
         private static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
+        [DllImport("__Internal")]
+        private static extern int serial_launcher_close_requests();
+
         [STAThread]
         private static int Main(string[] args)
         {
@@ -55,6 +59,7 @@ namespace SerialLauncher
                 }
             }
             new Thread(Watch) { IsBackground = true, Name = "Serial events" }.Start();
+            new Thread(CloseRequests) { IsBackground = true, Name = "Close requests" }.Start();
 
             MethodInfo main = program.EntryPoint;
             object result;
@@ -114,6 +119,31 @@ namespace SerialLauncher
             }
         }
 
+        /// <summary>Closes the program's main window at each close request, through its FormClosing; a
+        /// request that comes while the program has no main window is dropped.</summary>
+        private static void CloseRequests()
+        {
+            while (true) {
+                Thread.Sleep(PollMilliseconds);
+                int requests;
+                try {
+                    requests = serial_launcher_close_requests();
+                } catch (EntryPointNotFoundException) {
+                    // Started without ptyline.so: no close requests come.
+                    return;
+                }
+                if (requests < 0) return;
+                if (requests == 0) continue;
+                // The main window as Windows sees it: the first shown top-level window that no other owns.
+                Form main = Array.Find(ShownForms(), f => f != null && f.Visible && f.TopLevel && f.Owner == null);
+                try {
+                    main?.BeginInvoke(new MethodInvoker(main.Close));
+                } catch (Exception) {
+                    // Closed meanwhile.
+                }
+            }
+        }
+
         /// <summary>The serial ports held in fields of the program's forms and in its static fields.</summary>
         private static List<SerialPort> Ports()
         {
@@ -132,6 +162,15 @@ namespace SerialLauncher
         /// <summary>The open forms, and those seen open before that still live (hidden ones, say).</summary>
         private static List<Form> OpenForms()
         {
+            foreach (Form form in ShownForms()) {
+                if (form != null && !Forms.Exists(w => w.Target == form)) Forms.Add(new WeakReference(form));
+            }
+            Forms.RemoveAll(w => !(w.Target is Form form) || form.IsDisposed);
+            return Forms.ConvertAll(w => (Form)w.Target).FindAll(f => f != null);
+        }
+
+        private static Form[] ShownForms()
+        {
             Form[] open = new Form[0];
             try {
                 open = new Form[Application.OpenForms.Count];
@@ -139,11 +178,7 @@ namespace SerialLauncher
             } catch (Exception) {
                 // The list changed while it was copied; the next look sees it.
             }
-            foreach (Form form in open) {
-                if (form != null && !Forms.Exists(w => w.Target == form)) Forms.Add(new WeakReference(form));
-            }
-            Forms.RemoveAll(w => !(w.Target is Form form) || form.IsDisposed);
-            return Forms.ConvertAll(w => (Form)w.Target).FindAll(f => f != null);
+            return open;
         }
 
         private static List<FieldInfo> PortFields(Type formType)

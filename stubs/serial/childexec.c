@@ -7,11 +7,18 @@
  * SerialLauncher.exe lies beside the .exe, runs instead
  *   <folder>/runtime/X <folder>/SerialLauncher.exe <folder>/X.exe [arguments]
  * as run.sh does, copying the running runtime to <folder>/runtime/X first if it is missing. Every
- * other exec goes to the C library unchanged. */
+ * other exec goes to the C library unchanged. Until the new program takes close requests
+ * (closerequest.c), SIGTERM is ignored.
+ *
+ * Mono names a child it started after the runtime it started it under (the parent's own), and, when
+ * the child runs another binary (runtime/X), after the full path /proc/<pid>/exe links to; Windows
+ * names a process by its file name. Here readlink of another process's /proc/<pid>/exe gives the
+ * file name alone, so the parent finds its child by the name X, as every other process does. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <fcntl.h>
 #include <limits.h>
+#include <signal.h>
 #include <stdio.h>
 #include <string.h>
 #include <sys/stat.h>
@@ -105,6 +112,31 @@ int execve(const char *path, char *const argv[], char *const envp[])
 		args[i] = launcher;
 		for (j = i; j <= argc; j++)
 			args[j + 1] = argv[j];
+		signal(SIGTERM, SIG_IGN);
 		return real_execve(runtime, args, envp);
 	}
+}
+
+ssize_t readlink(const char *path, char *buf, size_t size)
+{
+	static ssize_t (*real_readlink)(const char *, char *, size_t);
+	char target[PATH_MAX];
+	const char *name;
+	ssize_t n;
+	int pid, end = 0;
+
+	if (!real_readlink)
+		real_readlink = (ssize_t (*)(const char *, char *, size_t))dlsym(RTLD_NEXT, "readlink");
+	if (sscanf(path, "/proc/%d/exe%n", &pid, &end) != 1 || end == 0 || path[end] != '\0' || pid == getpid())
+		return real_readlink(path, buf, size);
+	n = real_readlink(path, target, sizeof target - 1);
+	if (n < 0)
+		return n;
+	target[n] = '\0';
+	name = strrchr(target, '/') ? strrchr(target, '/') + 1 : target;
+	n = strlen(name);
+	if ((size_t)n > size)
+		n = size;
+	memcpy(buf, name, n);
+	return n;
 }
