@@ -9,6 +9,14 @@ shift
 mkdir -p "$bin/runtime"
 [ -x "$bin/runtime/$name" ] || cp "$(readlink -f "$(command -v mono)")" "$bin/runtime/$name"
 export MONO_IOMAP=all
+# Windows always has a named culture. Where the machine has none (C or POSIX), the programs run in
+# en-US: Mono takes it from LANG, and the C library finds en_US.UTF-8 under LOCPATH as its C.UTF-8.
+case "${LC_ALL:-${LANG:-C}}" in C | C.* | POSIX)
+    mkdir -p "$bin/locale"
+    ln -sfn /usr/lib/locale/C.utf8 "$bin/locale/en_US.UTF-8"
+    unset LC_ALL
+    export LANG=en_US.UTF-8 LOCPATH="$bin/locale" ;;
+esac
 # stubs/fonts: the forms' "Microsoft Sans Serif" drawn with the metric-compatible Liberation Sans.
 export FONTCONFIG_FILE="$(cd "$(dirname "$0")" && pwd)/stubs/fonts/fonts.conf"
 # stubs/serial: ptyline.so lets a socat pty serve as a serial port; SerialLauncher.exe runs the

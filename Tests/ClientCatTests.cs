@@ -198,11 +198,11 @@ namespace Tests
             Assert.False(Get<bool>("FrequencyBarMouseDown"));
             Assert.True(Ui.Until(() => Get<int>("FrequencyA") == 14256000));
 
-            // SoftWheel: a press pauses the polling (SC0;SC;), a step up sends the new VFO-A.
-            Set("FrequencyVFOA", 14256000);
-            Set("FrequencyStr", "014256000");
-            var wheel = new FenveTec.SoftWheel();
-            wheel.Show();
+            // SoftWheel, opened from the menu, starts from the radio's VFO-A (issue 16): a press pauses
+            // the polling (SC0;SC;), a step up sends the new VFO-A.
+            Priv.Click(form, "softWheelToolStripMenuItem_Click");
+            var wheel = Application.OpenForms.OfType<FenveTec.SoftWheel>().Single();
+            Assert.Equal("Initial Frequency 014.256.000", Priv.Get<Label>(wheel, "InitalFrequency").Text);
             mark = radio.Log.Count;
             Priv.Call(wheel, "UpButton_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Priv.Click(form, "FastTimer_Tick");
@@ -232,6 +232,8 @@ namespace Tests
             Set("FrequencyAEdit", 15000000);
             int mark = radio.Log.Count;
             Priv.Click(editA, "SaveButton_Click");
+            // A polled answer that comes before FastTimer sends the set value (issue 16) leaves it.
+            Priv.Call(form, "CATAnswer", "FA014250000;");
             Priv.Click(form, "FastTimer_Tick");
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + 2));
             Assert.Equal(new[] { "FA015000000;", "FA;" }, radio.Log.Skip(mark));
@@ -244,6 +246,7 @@ namespace Tests
             Set("FrequencyBEdit", 7074000);
             mark = radio.Log.Count;
             Priv.Click(editB, "SaveButton_Click");
+            Priv.Call(form, "CATAnswer", "FB007100000;");
             Priv.Click(form, "FastTimer_Tick");
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + 2));
             Assert.Equal(new[] { "FB007074000;", "FB;" }, radio.Log.Skip(mark));
@@ -280,6 +283,98 @@ namespace Tests
             Assert.True(Ui.Until(() => radio.Log.Skip(mark).Contains("AI0;")));
             Ui.Until(() => false, 500);
             Assert.Equal(new[] { "TX0;", "MX0;", "FS0;", "AI0;" }, radio.Log.Skip(mark));
+        }
+
+        // ---------------------------------------------------------------- issue 16
+        // TX in network mode goes out as the one command SerialServer's TX watchdog looks for; Scan
+        // Up/Down start the radio's scan, Pause CAT holds the info polling until pressed again, and
+        // Off / Exit closes the program as its window's close does (the radio back in receive).
+        [Fact]
+        public void ActionButtons_TransmitScanPauseCatAndExit()
+        {
+            Connect("UDP");
+            var peer = parts.OfType<Peer>().Single();
+            Priv.Click(form, "TXButton_Click");
+            Assert.True(Ui.Until(() => peer.Got.Contains(Code + "TX1;") && radio.Log.Contains("TX1;")));
+
+            int mark = radio.Log.Count;
+            Priv.Click(form, "ScanUpButton_Click");
+            Priv.Click(form, "ScanDownButton_Click");
+            Assert.True(Ui.Until(() => radio.Log.Count >= mark + 4));
+            Assert.Equal(new[] { "SC1;", "SC;", "SC2;", "SC;" }, radio.Log.Skip(mark));
+
+            Timer("UpdateTimer").Start();
+            Priv.Click(form, "PauseCATButton_Click");
+            Assert.False(Timer("UpdateTimer").Enabled);
+            Priv.Click(form, "PauseCATButton_Click");
+            Assert.True(Timer("UpdateTimer").Enabled);
+            Timer("UpdateTimer").Stop();
+
+            mark = radio.Log.Count;
+            Priv.Click(form, "OffExitbutton_Click");
+            Assert.True(form.IsDisposed || !form.Visible);
+            Assert.True(Ui.Until(() => radio.Log.Skip(mark).Contains("FS0;")));
+        }
+
+        // Restart in the connection setup, the way a changed protocol is applied: the main window
+        // closes, and the start opens it again with the saved settings, in the two-letter culture.
+        [Fact]
+        public void ConnectionSetupRestart_OpensTheClientAgainWithTheChangedProtocol()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var files = new[] { ".ini", ".mem", ".rng" }.Select(x => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenveTec_RemoteB" + x)).ToArray();
+            var kept = files.Select(f => File.Exists(f) ? File.ReadAllBytes(f) : null).ToArray();
+            var shown = new List<MainForm>();
+            var seen = new List<string>();
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                foreach (var f in files) File.Delete(f);
+                Set("P0SerialUsed", true);
+                Set("UDPUsed", false);
+                Set("AutoConnectP0", "0");
+                // The first window opens the setup as its menu does; the culture set there stays on the thread.
+                using (var open = new System.Windows.Forms.Timer { Interval = 200 })
+                using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    open.Tick += (s, e) =>
+                    {
+                        var main = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible);
+                        if (main == null) return;
+                        open.Stop();
+                        shown.Add(main);
+                        Priv.Call(main, "P0SerialportSettingsStart", true);
+                    };
+                    t.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.OfType<FenveTec.P0SerialControl>().FirstOrDefault();
+                        if (dialog != null)
+                        {
+                            Priv.Get<RadioButton>(dialog, "UDPButton").Checked = true;
+                            Priv.Click(dialog, "Restart_Button_Click");
+                        }
+                        var main = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible && !shown.Contains(f));
+                        if (main == null || shown.Count == 0) return;
+                        shown.Add(main);
+                        seen.Add(Get<bool>("UDPUsed") + " " + Get<bool>("P0SerialUsed") + " " + Thread.CurrentThread.CurrentCulture.Name);
+                        main.Close();
+                    };
+                    open.Start();
+                    t.Start();
+                    Priv.Call(typeof(MainForm).Assembly.GetType("FenveTec_Remote.RemoteStart"), "Main");
+                }
+                Assert.Equal(2, shown.Count);
+                Assert.Equal(new[] { "True False en" }, seen);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                for (int i = 0; i < files.Length; i++)
+                {
+                    if (kept[i] != null) File.WriteAllBytes(files[i], kept[i]);
+                    else File.Delete(files[i]);
+                }
+            }
         }
 
         // ================================================================ helpers
@@ -433,6 +528,10 @@ namespace Tests
             readonly FileStream toRadio, fromRadio;
             readonly UdpClient udp;
             readonly TcpListener listener;
+            readonly List<string> got = new List<string>();
+
+            // The messages the client sent, one a datagram or connection.
+            public string[] Got { get { lock (got) return got.ToArray(); } }
 
             public Peer(bool tcp, string code, int serverPort, int clientPort, string radioPort)
             {
@@ -468,6 +567,7 @@ namespace Tests
                             var from = new IPEndPoint(IPAddress.Any, 0);
                             text = Encoding.ASCII.GetString(udp.Receive(ref from));
                         }
+                        lock (got) got.Add(text);
                         if (!text.StartsWith(code)) continue;
                         var b = Encoding.ASCII.GetBytes(text.Substring(code.Length));
                         toRadio.Write(b, 0, b.Length);

@@ -177,7 +177,8 @@ namespace Tests
             Set("MOXTimeoutValue", 2);
 
             Priv.Click(form, "TXButton_Click");
-            Assert.True(Ui.Until(() => Get<bool>("TXActive")));     // the radio's answer "TX1;"
+            Priv.Click(form, "UpdateTimer_Tick");
+            Assert.True(Ui.Until(() => Get<bool>("TXActive")));     // the radio's answer "TX1;" to the polling
             Priv.Click(form, "MoxOnOffButton_Click");
             Assert.True(Ui.Until(() => Log.Contains("MX1;")));
 

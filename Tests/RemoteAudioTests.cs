@@ -99,7 +99,8 @@ namespace Tests
             }
         }
 
-        // A short ini brings the reset question; Yes writes the 14 default lines and loads them.
+        // A short ini brings the reset question; Yes writes the 14 default lines and loads them, the
+        // window's size within the form's own minimum (issue 16: Mono does not raise a form to it).
         [Fact]
         public void ShortIniAsksAndResetsToDefaults()
         {
@@ -126,6 +127,7 @@ namespace Tests
                 Assert.Equal(new[] { "127.0.0.1", "52002", "127.0.0.1", "52001" }, lines.Take(4));
                 Assert.Equal("52001", C<TextBox>(form, "RemoteAudioPortTextBox").Text);
                 Assert.Equal(90, C<TrackBar>(form, "OutputVolTrackBar").Value);
+                Assert.Equal(new[] { form.MinimumSize.Width.ToString(), form.MinimumSize.Height.ToString() }, lines.Skip(10).Take(2));
             }
         }
 

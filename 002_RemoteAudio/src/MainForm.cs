@@ -342,11 +342,11 @@ namespace RemoteAudio {
             OutputVolTrackBar.Value = 90;
             InputVolTrackBar.Value = 90;
 
-            this.Width = 716;
+            this.Width = 770;
             this.Height = 302;
             // Centres the default size on the primary screen. For example, a 1920-pixel-wide
-            // screen gives (1920 - 716) / 2 = 602.
-            this.Left = (Screen_Width - 716) / 2;
+            // screen gives (1920 - 770) / 2 = 575.
+            this.Left = (Screen_Width - 770) / 2;
             this.Top = (Screen_Height - 302) / 2;
             PosX = this.Left.ToString();
             PosY = this.Top.ToString();

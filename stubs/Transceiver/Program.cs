@@ -25,7 +25,7 @@ namespace Transceiver
         /// <summary>The radio's state after power-on: command plus index -> value.</summary>
         private static readonly Dictionary<string, string> State = new Dictionary<string, string> {
             { "FA", "014250000" }, { "FB", "007100000" }, { "MD0", "2" }, { "AI", "0" }, { "BY", "00" },
-            { "TX", "0" }, { "MX", "0" }, { "PS", "1" }, { "FS", "0" }, { "SC", "0" }, { "MC", "001" },
+            { "TX", "0" }, { "MX", "0" }, { "PS", "1" }, { "FS", "0" }, { "SC", "0" }, { "MC", "001" }, { "FT", "0" },
             { "AG0", "100" }, { "CT0", "0" }, { "OS0", "0" },
             { "EX080", "0500" }, { "EX081", "0500" }, { "EX082", "0500" }, { "EX083", "0500" }
         };

@@ -277,8 +277,9 @@ namespace FenveTec_Remote
 
             switch (Answer.Substring(0, 2))
             {
+                // A frequency set in the VFO editors waits in FrequencyA/B for FastTimer to send it.
                 case "FA":
-                    if (int.TryParse(Value, out int FrequencyA))
+                    if (int.TryParse(Value, out int FrequencyA) && !Gl.LoadFrequencyA)
                     {
                         Gl.FrequencyA = FrequencyA;
                         Gl.MFrequencyVFOA = FrequencyA;
@@ -288,7 +289,7 @@ namespace FenveTec_Remote
                     break;
 
                 case "FB":
-                    if (int.TryParse(Value, out int FrequencyB))
+                    if (int.TryParse(Value, out int FrequencyB) && !Gl.LoadFrequencyB)
                     {
                         Gl.FrequencyB = FrequencyB;
                         Gl.BandBFit = BandFit(FrequencyB);

@@ -104,7 +104,8 @@ namespace FenveTec_Remote
         {
             if (!Gl.SoftWheelLock)
             {
-                // The wheel starts from VFO-A's frequency as nine digits.
+                // The wheel starts from VFO-A's frequency, as the radio last reported it, as nine digits.
+                Gl.FrequencyVFOA = Gl.MFrequencyVFOA;
                 Gl.FrequencyStr = Gl.FrequencyVFOA.ToString("d9");
                 PlaceWindow(new SoftWheel(), 14).Show();
                 Gl.SoftWheelLock = true;

@@ -182,7 +182,39 @@ namespace FenveTec_Remote
         }
         #endregion
 
-        #region Scan off and VFO/Memory
+        #region Scan, CAT pause, exit and VFO/Memory
+        /// <summary>
+        /// Starts the radio's own scan up (SC1) or down (SC2), and asks for the scan state again.
+        /// </summary>
+        private void ScanUpButton_Click(object sender, EventArgs e)
+        {
+            P0WriteToSerial("SC1;SC;");
+        }
+
+        private void ScanDownButton_Click(object sender, EventArgs e)
+        {
+            P0WriteToSerial("SC2;SC;");
+        }
+
+        /// <summary>
+        /// Pauses the info polling (the manual pause), and resumes it at the next click. A green
+        /// border marks the pause.
+        /// </summary>
+        private void PauseCATButton_Click(object sender, EventArgs e)
+        {
+            if (Gl.ManualInfo) StopManualInfoPause();
+            else StartManualInfoPause();
+            PauseCATButton.FlatAppearance.BorderColor = Gl.ManualInfo ? Color.Green : Color.Black;
+        }
+
+        /// <summary>
+        /// Closes the program, as the window's close button does.
+        /// </summary>
+        private void OffExitbutton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         /// <summary>
         /// Stops the radio's own scan (SC0) when the radio reported it running, and asks for the
         /// scan state again.

@@ -314,8 +314,10 @@ namespace FenveTec_Remote
         /// </summary>
         private void TXButton_Click(object sender, EventArgs e)
         {
-            if (Gl.TXActive) P0WriteToSerial("TX0;TX;");
-            else P0WriteToSerial("TX1;TX;");
+            // One command a message: SerialServer's TX watchdog looks for "TX1;" and "TX0;" alone.
+            // The info polling asks "TX;".
+            if (Gl.TXActive) P0WriteToSerial("TX0;");
+            else P0WriteToSerial("TX1;");
         }
 
         /// <summary>

@@ -943,6 +943,7 @@ namespace FenveTec_Remote
             this.PauseCATButton.Text = "Pause CAT";
             this.PauseCATButton.TabIndex = 4;
             this.PauseCATButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.PauseCATButton.Click += new System.EventHandler(this.PauseCATButton_Click);
             // 
             // OffExitbutton
             // 
@@ -952,6 +953,7 @@ namespace FenveTec_Remote
             this.OffExitbutton.Text = "Off / Exit";
             this.OffExitbutton.TabIndex = 5;
             this.OffExitbutton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.OffExitbutton.Click += new System.EventHandler(this.OffExitbutton_Click);
             // 
             // WaitButton
             // 
@@ -988,6 +990,7 @@ namespace FenveTec_Remote
             this.ScanUpButton.Size = new System.Drawing.Size(68, 40);
             this.ScanUpButton.Text = "Scan Up";
             this.ScanUpButton.TabIndex = 0;
+            this.ScanUpButton.Click += new System.EventHandler(this.ScanUpButton_Click);
             // 
             // ScanDownButton
             // 
@@ -996,6 +999,7 @@ namespace FenveTec_Remote
             this.ScanDownButton.Size = new System.Drawing.Size(68, 40);
             this.ScanDownButton.Text = "Scan Down";
             this.ScanDownButton.TabIndex = 1;
+            this.ScanDownButton.Click += new System.EventHandler(this.ScanDownButton_Click);
             // 
             // RangeScanButton
             // 

@@ -543,6 +543,7 @@ namespace FenveTec_Remote
                 var culturename = Thread.CurrentThread.CurrentCulture.Name;
                 Thread.CurrentThread.CurrentCulture = new CultureInfo(culturename.Substring(0, 2));      // Change Language
                 Close();
+                return;
             }
             // The CAT listener is only started again for network use, and only if the worker has
             // finished; otherwise nothing is restarted here.

@@ -15,7 +15,13 @@ namespace FenveTec_Remote
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SetGlobals();
-            Application.Run(new MainForm());
+            // Restart in the connection setup closes the main form; it opens again with the saved
+            // settings (a changed protocol), in the culture set for it.
+            do
+            {
+                Gl.Restart = false;
+                Application.Run(new MainForm());
+            } while (Gl.Restart);
         }
 
         /// <summary>
