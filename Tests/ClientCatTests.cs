@@ -317,7 +317,8 @@ namespace Tests
         }
 
         // Restart in the connection setup, the way a changed protocol is applied: the main window
-        // closes, and the start opens it again with the saved settings, in the two-letter culture.
+        // closes, and the start opens it again with the saved settings, in the two-letter culture; a
+        // window that was open opens again from it.
         [Fact]
         public void ConnectionSetupRestart_OpensTheClientAgainWithTheChangedProtocol()
         {
@@ -325,6 +326,7 @@ namespace Tests
             var files = new[] { ".ini", ".mem", ".rng" }.Select(x => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenveTec_RemoteB" + x)).ToArray();
             var kept = files.Select(f => File.Exists(f) ? File.ReadAllBytes(f) : null).ToArray();
             var shown = new List<MainForm>();
+            var views = new List<Form>();
             var seen = new List<string>();
             try
             {
@@ -343,6 +345,8 @@ namespace Tests
                         if (main == null) return;
                         open.Stop();
                         shown.Add(main);
+                        Priv.Click(main, "vfoAViewToolStripMenuItem_Click");
+                        views.AddRange(Application.OpenForms.OfType<FenveTec.VFOAViewForm>());
                         Priv.Call(main, "P0SerialportSettingsStart", true);
                     };
                     t.Tick += (s, e) =>
@@ -356,7 +360,9 @@ namespace Tests
                         var main = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible && !shown.Contains(f));
                         if (main == null || shown.Count == 0) return;
                         shown.Add(main);
-                        seen.Add(Get<bool>("UDPUsed") + " " + Get<bool>("P0SerialUsed") + " " + Thread.CurrentThread.CurrentCulture.Name);
+                        Priv.Click(main, "vfoAViewToolStripMenuItem_Click");
+                        seen.Add(Get<bool>("UDPUsed") + " " + Get<bool>("P0SerialUsed") + " " + Thread.CurrentThread.CurrentCulture.Name
+                            + " " + Application.OpenForms.OfType<FenveTec.VFOAViewForm>().Count(f => f.Visible && !views.Contains(f)) + " " + views.Count(f => f.Visible));
                         main.Close();
                     };
                     open.Start();
@@ -364,7 +370,7 @@ namespace Tests
                     Priv.Call(typeof(MainForm).Assembly.GetType("FenveTec_Remote.RemoteStart"), "Main");
                 }
                 Assert.Equal(2, shown.Count);
-                Assert.Equal(new[] { "True False en" }, seen);
+                Assert.Equal(new[] { "True False en 1 0" }, seen);
             }
             finally
             {

@@ -542,6 +542,9 @@ namespace FenveTec_Remote
             {
                 var culturename = Thread.CurrentThread.CurrentCulture.Name;
                 Thread.CurrentThread.CurrentCulture = new CultureInfo(culturename.Substring(0, 2));      // Change Language
+                // The other windows close first, through their own closing, so the main window that
+                // follows can open them again.
+                foreach (Form Window in new System.Collections.ArrayList(Application.OpenForms)) if (Window != this) Window.Close();
                 Close();
                 return;
             }
