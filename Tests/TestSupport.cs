@@ -70,8 +70,7 @@ namespace Tests
             {
                 try
                 {
-                    return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1].Split(' ')[1] == parent.ToString()
-                        && File.ReadAllText("/proc/" + pid + "/cmdline").Contains(exe);
+                    return Stat(pid)[1] == parent.ToString() && File.ReadAllText("/proc/" + pid + "/cmdline").Contains(exe);
                 }
                 catch (Exception) { return false; }
             }).ToArray();
@@ -89,20 +88,25 @@ namespace Tests
         // Whether the process runs still (not ended, nor a zombie waiting for its parent).
         public static bool Running(int pid)
         {
-            try { return File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1][0] != 'Z'; }
+            try { return Stat(pid)[0] != "Z"; }
             catch (Exception) { return false; }
         }
 
+        // The fields of /proc/<pid>/stat after the command name: state, parent, ...
+        static string[] Stat(int pid) => File.ReadAllText("/proc/" + pid + "/stat").Split(new[] { ") " }, StringSplitOptions.None)[1].Split(' ');
+
+        static string Log(string program) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".log");
+
         public static long LogLength(string program)
         {
-            var log = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".log"));
+            var log = new FileInfo(Log(program));
             return log.Exists ? log.Length : 0;
         }
 
         // What the program logged after its log had the given length.
         public static string LogSince(string program, long length)
         {
-            using (var s = new FileStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".log"), FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+            using (var s = new FileStream(Log(program), FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
             {
                 s.Position = Math.Min(length, s.Length);
                 return new StreamReader(s).ReadToEnd();
