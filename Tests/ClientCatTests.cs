@@ -199,20 +199,32 @@ namespace Tests
             Assert.True(Ui.Until(() => Get<int>("FrequencyA") == 14256000));
 
             // SoftWheel, opened from the menu, starts from the radio's VFO-A (issue 16): a press pauses
-            // the polling (SC0;SC;), a step up sends the new VFO-A.
+            // the polling (SC0;SC;), a held F-up steps every 330 ms and the wheel's 500 ms look at the
+            // radio's VFO-A undoes no step before it is sent (issue 19); the release's click adds one.
             Priv.Click(form, "softWheelToolStripMenuItem_Click");
             var wheel = Application.OpenForms.OfType<FenveTec.SoftWheel>().Single();
             Assert.Equal("Initial Frequency 014.256.000", Priv.Get<Label>(wheel, "InitalFrequency").Text);
+            var text = Priv.Get<Label>(wheel, "FrequencyText");
             mark = radio.Log.Count;
             Priv.Call(wheel, "UpButton_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Priv.Click(form, "FastTimer_Tick");
+            var shown = new List<string> { text.Text };
+            Ui.Until(() => { if (text.Text != shown.Last()) shown.Add(text.Text); return false; }, 1000);
             Priv.Call(wheel, "UpButton_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Priv.Click(wheel, "UpButton_Click");
+            Ui.Until(() => false, 200);
             Priv.Click(form, "FastTimer_Tick");
             int step = Get<int>("FrequencyStep");
-            expected = new[] { "SC0;", "SC;", "FA" + (14256000 + step).ToString("d9") + ";" };
+            Assert.True(shown.Count > 1, "the held key repeats");
+            Assert.Equal(shown.Select((_, n) => Dotted(14256000 + n * step)), shown);
+            int sent = 14256000 + shown.Count * step;
+            Assert.Equal(Dotted(sent), text.Text);
+            // The set is asked back, so the wheel keeps showing it when it looks at the radio again.
+            expected = new[] { "SC0;", "SC;", "FA" + sent.ToString("d9") + ";", "FA;" };
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + expected.Length));
             Assert.Equal(expected, radio.Log.Skip(mark));
+            Ui.Until(() => false, 700);
+            Assert.Equal(Dotted(sent), text.Text);
             wheel.Close();
         }
 
@@ -287,8 +299,9 @@ namespace Tests
 
         // ---------------------------------------------------------------- issue 16
         // TX in network mode goes out as the one command SerialServer's TX watchdog looks for; Scan
-        // Up/Down start the radio's scan, Pause CAT holds the info polling until pressed again, and
-        // Off / Exit closes the program as its window's close does (the radio back in receive).
+        // Up/Down start the radio's scan, Pause CAT holds the info polling until pressed again (or a
+        // SoftWheel key ends it), and Off / Exit closes the program as its window's close does (the
+        // radio back in receive).
         [Fact]
         public void ActionButtons_TransmitScanPauseCatAndExit()
         {
@@ -303,12 +316,27 @@ namespace Tests
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + 4));
             Assert.Equal(new[] { "SC1;", "SC;", "SC2;", "SC;" }, radio.Log.Skip(mark));
 
+            // Pause CAT's green border shows the pause, also when a SoftWheel key's release ends it (issue 19).
+            var border = Priv.Get<Button>(form, "PauseCATButton").FlatAppearance;
+            void Paused(bool on)
+            {
+                Assert.Equal(!on, Timer("UpdateTimer").Enabled);
+                Assert.Equal(on ? Color.Green : Color.Black, border.BorderColor);
+            }
             Timer("UpdateTimer").Start();
             Priv.Click(form, "PauseCATButton_Click");
-            Assert.False(Timer("UpdateTimer").Enabled);
+            Paused(true);
             Priv.Click(form, "PauseCATButton_Click");
-            Assert.True(Timer("UpdateTimer").Enabled);
-            Timer("UpdateTimer").Stop();
+            Paused(false);
+            Priv.Click(form, "PauseCATButton_Click");
+            Priv.Click(form, "softWheelToolStripMenuItem_Click");
+            var wheel = Application.OpenForms.OfType<FenveTec.SoftWheel>().Single();
+            Priv.Call(wheel, "DownButton_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Priv.Click(form, "FastTimer_Tick");
+            Paused(false);
+            Priv.Click(form, "PauseCATButton_Click");
+            Paused(true);
+            wheel.Close();
 
             mark = radio.Log.Count;
             Priv.Click(form, "OffExitbutton_Click");
@@ -395,7 +423,7 @@ namespace Tests
             if (mode != "Serial") parts.Add(new Peer(mode == "TCP", Code, serverPort, clientPort, radio.Port));
 
             foreach (var flag in new[] { "P0SerialStarted", "NetworkStarted", "P0SerialActive", "NetworkActive", "DaltezoRunning",
-                "FrequencyLock", "FrequencyLoad", "PauseLock", "LoadFrequencyA", "LoadFrequencyB", "FrequencyBarMouseDown",
+                "FrequencyLock", "FrequencyLoad", "PauseLock", "ManualInfo", "LoadFrequencyA", "LoadFrequencyB", "FrequencyBarMouseDown",
                 "MemoryLock", "RangeScanLock", "Restart", "SoftWheelLock", "VFOAViewClose", "VFOBViewClose", "VFOAEditClose", "VFOBEditClose" })
                 Set(flag, false);
             Priv.Call(typeof(MainForm).Assembly.GetType("FenveTec_Remote.RemoteStart"), "SetGlobals");
@@ -442,6 +470,8 @@ namespace Tests
                 }
             }) { IsBackground = true }.Start();
         }
+
+        static string Dotted(int hz) => hz.ToString("000\\.000\\.000");
 
         System.Windows.Forms.Timer Timer(string name) => Priv.Get<System.Windows.Forms.Timer>(form, name);
 

@@ -174,6 +174,9 @@ namespace FenveTec
         {
             PauseLock = true;
             PauseChange = true;
+            // As in a drag, GetFreqTimer_Tick would overwrite the stepped FrequencyVFOA with
+            // MFrequencyVFOA before it is sent. The MouseUp handlers restart it.
+            GetFreqTimer.Stop();
             // Frequency buttons repeat every 330 ms and speed buttons every 160 ms, since they
             // share one timer.
             ButtonUpDownTimer.Interval = 330;
@@ -189,6 +192,7 @@ namespace FenveTec
             PauseChange = false;
             WheelFreqDownButtonMouseDown = false;
             ButtonUpDownTimer.Stop();
+            GetFreqTimer.Start();
         }
         //---------------------------------------------------------------------------------------------
         // Move frequency DOWN by single Mouse-click
@@ -213,6 +217,7 @@ namespace FenveTec
         {
             PauseLock = true;
             PauseChange = true;
+            GetFreqTimer.Stop();
             ButtonUpDownTimer.Interval = 330;
             ButtonUpDownTimer.Start();
             // The repeat tick maps this flag to DownButton_Click.
@@ -225,6 +230,7 @@ namespace FenveTec
             PauseChange = false;
             WheelFreqUpButtonMouseDown = false;
             ButtonUpDownTimer.Stop();
+            GetFreqTimer.Start();
         }
         //---------------------------------------------------------------------------------------------
         /// <summary>Used for Up down buttons.</summary>

@@ -144,6 +144,7 @@ namespace FenveTec_Remote
             if (!Gl.ManualInfo)
             {
                 Gl.ManualInfo = true;
+                PauseCATButton.FlatAppearance.BorderColor = Color.Green;
                 Gl.ManualPrevious = UpdateTimer.Enabled;
                 StopDataScan();
             }
@@ -157,6 +158,7 @@ namespace FenveTec_Remote
             if (Gl.ManualInfo)
             {
                 Gl.ManualInfo = false;
+                PauseCATButton.FlatAppearance.BorderColor = Color.Black;
 
                 if (Gl.ManualPrevious)
                 {
@@ -204,7 +206,6 @@ namespace FenveTec_Remote
         {
             if (Gl.ManualInfo) StopManualInfoPause();
             else StartManualInfoPause();
-            PauseCATButton.FlatAppearance.BorderColor = Gl.ManualInfo ? Color.Green : Color.Black;
         }
 
         /// <summary>

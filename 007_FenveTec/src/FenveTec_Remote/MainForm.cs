@@ -732,7 +732,9 @@ namespace FenveTec_Remote
                 Gl.FrequencyLock = true;
                 Gl.FrequencyLoad = false;
                 // "d9" pads the frequency in Hz to nine digits, e.g. 14074000 becomes "014074000".
-                P0WriteToSerial("FA" + Gl.FrequencyVFOA.ToString("d9") + ";");
+                // The trailing "FA;" brings the set VFO-A back into MFrequencyVFOA, which the
+                // SoftWheel shows again.
+                P0WriteToSerial("FA" + Gl.FrequencyVFOA.ToString("d9") + ";FA;");
             }
             #endregion
 
