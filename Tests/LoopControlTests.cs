@@ -331,6 +331,17 @@ namespace Tests
             Rx("P1", "FA014074000;");
             Assert.True(p2.WaitFor("FA014074000;"));
 
+            // A frame too short for an answer shows as it came, and frames that came in one burst
+            // are all read at its one event.
+            p2.Clear();
+            p1.Send("?;FA014074000;");
+            var port1 = F<SerialPort>("P1SerialPort");
+            Assert.True(Ui.Until(() => port1.BytesToRead >= 14, 3000));
+            Priv.Call(form, "P1SerialPort_DataReceived", port1, null);
+            Ui.Pump(50);
+            Assert.Contains("?;\r\n", F<TextBox>("P1RecvTextBox").Text);
+            Assert.True(p2.WaitFor("FA014074000;"));
+
             p2.Clear();
             p1.Send("FA003573000;");
             Rx("P1", "FA003573000;");

@@ -531,37 +531,54 @@ namespace LoopControl
         private void P1SerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             // ReadTo blocks until the chosen terminator arrives and returns the text without it.
-            // The decoder therefore adds the terminator back when it shows or forwards a line. Any
-            // P1EOL value outside 1 to 5 reads nothing.
-            switch (P1EOL)
+            // The decoder therefore adds the terminator back when it shows or forwards a line.
+            // Frames that arrived together are read one after the other. Any P1EOL value outside
+            // 1 to 5 reads nothing. A port closed during a read ends the read.
+            try
             {
-                case 1:
+                do
+                {
+                    switch (P1EOL)
                     {
-                        P1DecodeIncomingData(P1SerialPort.ReadTo("\r\n"));
-                        break;
+                        case 1:
+                            {
+                                P1DecodeIncomingData(P1SerialPort.ReadTo("\r\n"));
+                                break;
+                            }
+                        case 2:
+                            {
+                                P1DecodeIncomingData(P1SerialPort.ReadTo("\n"));
+                                break;
+                            }
+                        case 3:
+                            {
+                                P1DecodeIncomingData(P1SerialPort.ReadTo("\r"));
+                                break;
+                            }
+                        case 4:
+                            {
+                                P1DecodeIncomingData(P1SerialPort.ReadTo(";"));
+                                break;
+                            }
+                        case 5:
+                            {
+                                // The custom terminator is trimmed, so leading and trailing spaces in the
+                                // box are never part of it.
+                                P1DecodeIncomingData(P1SerialPort.ReadTo(P1EOLtextBox.Text.Trim()));
+                                break;
+                            }
+                        default:
+                            return;
                     }
-                case 2:
-                    {
-                        P1DecodeIncomingData(P1SerialPort.ReadTo("\n"));
-                        break;
-                    }
-                case 3:
-                    {
-                        P1DecodeIncomingData(P1SerialPort.ReadTo("\r"));
-                        break;
-                    }
-                case 4:
-                    {
-                        P1DecodeIncomingData(P1SerialPort.ReadTo(";"));
-                        break;
-                    }
-                case 5:
-                    {
-                        // The custom terminator is trimmed, so leading and trailing spaces in the
-                        // box are never part of it.
-                        P1DecodeIncomingData(P1SerialPort.ReadTo(P1EOLtextBox.Text.Trim()));
-                        break;
-                    }
+                } while (P1SerialPort.BytesToRead > 0);
+            }
+            catch (IOException)
+            {
+                Program.InfoFormat("Serialport P1 read aborted.");
+            }
+            catch (InvalidOperationException)
+            {
+                Program.InfoFormat("Serialport P1 read aborted.");
             }
         }
 
@@ -593,9 +610,9 @@ namespace LoopControl
                         {
                             if (BabyLoopMode)
                             {
-                                // Substring(0, 2) requires at least two characters. An answer
-                                // frame looks like "FA" plus nine digits in Hz.
-                                if (receivedtext.Substring(0, 2).Equals("FA"))
+                                // An answer frame looks like "FA" plus nine digits in Hz. A
+                                // shorter frame is shown as it came.
+                                if (receivedtext.Length >= 2 && receivedtext.Substring(0, 2).Equals("FA"))
                                 {
                                     try
                                     {
@@ -605,6 +622,10 @@ namespace LoopControl
                                         FrequencyA = Int32.Parse(receivedtext.Substring(2, 9));
                                     }
                                     catch (FormatException)
+                                    {
+                                        MessageBox.Show("Error converting VFO-A Frequency test to a value.");
+                                    }
+                                    catch (ArgumentOutOfRangeException)
                                     {
                                         MessageBox.Show("Error converting VFO-A Frequency test to a value.");
                                     }
@@ -637,13 +658,17 @@ namespace LoopControl
                             // to P2 twice.
                             if (MidiLoopMode)
                             {
-                                if (receivedtext.Substring(0, 2).Equals("FA"))
+                                if (receivedtext.Length >= 2 && receivedtext.Substring(0, 2).Equals("FA"))
                                 {
                                     try
                                     {
                                         FrequencyA = Int32.Parse(receivedtext.Substring(2, 9));
                                     }
                                     catch (FormatException)
+                                    {
+                                        MessageBox.Show("Error converting VFO-A Frequency test to a value.");
+                                    }
+                                    catch (ArgumentOutOfRangeException)
                                     {
                                         MessageBox.Show("Error converting VFO-A Frequency test to a value.");
                                     }
@@ -711,33 +736,49 @@ namespace LoopControl
         //Event handler when Port Received Data - RXD2
         private void P2SerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            switch (P2EOL)
+            try
             {
-                case 1:
+                do
+                {
+                    switch (P2EOL)
                     {
-                        P2DecodeIncomingData(P2SerialPort.ReadTo("\r\n"));
-                        break;
+                        case 1:
+                            {
+                                P2DecodeIncomingData(P2SerialPort.ReadTo("\r\n"));
+                                break;
+                            }
+                        case 2:
+                            {
+                                P2DecodeIncomingData(P2SerialPort.ReadTo("\n"));
+                                break;
+                            }
+                        case 3:
+                            {
+                                P2DecodeIncomingData(P2SerialPort.ReadTo("\r"));
+                                break;
+                            }
+                        case 4:
+                            {
+                                P2DecodeIncomingData(P2SerialPort.ReadTo(";"));
+                                break;
+                            }
+                        case 5:
+                            {
+                                P2DecodeIncomingData(P2SerialPort.ReadTo(P2EOLtextBox.Text.Trim()));
+                                break;
+                            }
+                        default:
+                            return;
                     }
-                case 2:
-                    {
-                        P2DecodeIncomingData(P2SerialPort.ReadTo("\n"));
-                        break;
-                    }
-                case 3:
-                    {
-                        P2DecodeIncomingData(P2SerialPort.ReadTo("\r"));
-                        break;
-                    }
-                case 4:
-                    {
-                        P2DecodeIncomingData(P2SerialPort.ReadTo(";"));
-                        break;
-                    }
-                case 5:
-                    {
-                        P2DecodeIncomingData(P2SerialPort.ReadTo(P2EOLtextBox.Text.Trim()));
-                        break;
-                    }
+                } while (P2SerialPort.BytesToRead > 0);
+            }
+            catch (IOException)
+            {
+                Program.InfoFormat("Serialport P2 read aborted.");
+            }
+            catch (InvalidOperationException)
+            {
+                Program.InfoFormat("Serialport P2 read aborted.");
             }
         }
 
