@@ -313,7 +313,7 @@ namespace LoopControl
                             Program.InfoFormat("P1->Tx: " +
                                 P1SendTextBox.Text + "[CR/LF]");
                             // Empty input still sends a bare terminator.
-                            if (P1TmpInt == 0)
+                            if (P1TmpInt < 2)
                             {
                                 P1SendTextBox.Text = P1SendTextBox.Text + "\x000d" + "\x000a";
                             }
@@ -413,7 +413,7 @@ namespace LoopControl
                         case 1:
                             Program.InfoFormat("P2->Tx: " +
                                 P2SendTextBox.Text + "[CR/LF]");
-                            if (P2TmpInt == 0)
+                            if (P2TmpInt < 2)
                             {
                                 P2SendTextBox.Text = P2SendTextBox.Text + "\x000d" + "\x000a";
                             }
