@@ -192,7 +192,7 @@ namespace LoopControl {
                     // A name holding "(COM" without a preceding space gives Pos1 = -1, and
                     // Substring then throws out of the constructor, so the form never opens.
                     Pos1 = Name.IndexOf(" (");
-                    Pos2 = Name.IndexOf(")");
+                    Pos2 = Name.IndexOf(")", Pos1 + 1);
                     // Length of the port name between " (" and ")"; for "X (COM12)" Pos1 is 1,
                     // Pos2 is 8, so PosLength is 8 - 1 - 2 = 5, giving "COM12".
                     PosLength = Pos2 - Pos1 - 2;
