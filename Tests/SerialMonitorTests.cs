@@ -31,6 +31,17 @@ namespace Tests
                 Priv.Click(form, "ClockTimer_Tick");
                 Assert.Matches(@"^SerialServer\.exe will be restarted in 0(2:00|1:5\d)$", label.Text);
                 Assert.StartsWith("Active: 0 00:00:", Priv.Get<ToolStripStatusLabel>(form, "StatusActiveLabel").Text);
+
+                // Found again a minute into the countdown, and gone again: the countdown starts over.
+                SerialServerTests.SetElapsed(Priv.Get<Stopwatch>(typeof(SerialMonitor.SerialMonitor), "Watch2"), TimeSpan.FromMinutes(1));
+                server = Process.Start(fake, "30");
+                Priv.Click(form, "CheckTimer_Tick");
+                Assert.Equal("SerialServer.exe is currently running.", label.Text);
+                server.Kill();
+                server.WaitForExit();
+                Priv.Click(form, "CheckTimer_Tick");
+                Priv.Click(form, "ClockTimer_Tick");
+                Assert.Matches(@"^SerialServer\.exe will be restarted in 0(2:00|1:5\d)$", label.Text);
             }
             Directory.Delete(dir, true);
         }

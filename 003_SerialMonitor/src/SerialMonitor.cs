@@ -130,7 +130,7 @@ namespace SerialMonitor
             if (ProcessOn)
             {
                 RestartTime.Text = "SerialServer.exe is currently running.";
-                Watch2.Stop();
+                Watch2.Reset();
             }
             else
             {
