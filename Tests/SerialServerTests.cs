@@ -342,6 +342,23 @@ namespace Tests
             }
         }
 
+        // Job 4: answers that came from the radio in one burst all go back at its one serial event.
+        [Fact]
+        public void RadioBurstGoesBackAtOneEvent()
+        {
+            Start(IniLines(true));
+            Priv.Click(form, "Connect_Button_Click");
+            var port = F<SerialPort>("P0SerialPort");
+            Assert.True(RadioGot("AI0;"));
+            using (var client = new Client(true))
+            {
+                client.Send("FenveTecFA;BY;");
+                Assert.True(Ui.Until(() => port.BytesToRead >= "FA014250000;BY00;".Length));
+                Priv.Call(form, "P0SerialPort_Received", port, null);
+                Assert.True(client.WaitFor("FA014250000") && client.WaitFor("BY00"), string.Join(",", client.Got));
+            }
+        }
+
         // Job 5: while the radio is busy, each captured 15 ms buffer goes deflated to RemoteAudio's port.
         [Fact]
         public void BusyRadioAudioGoesToRemoteAudioPort()

@@ -1008,8 +1008,18 @@ namespace SerialServer {
 
         #region Receive from Serialport and send to ReceiveCAT Function
         private void P0SerialPort_Received(Object sender, SerialDataReceivedEventArgs e) {
-			SendCAT(P0SerialPort.ReadTo(";"));
-			TXLineCnt++;
+			try {
+				do {
+					SendCAT(P0SerialPort.ReadTo(";"));
+					TXLineCnt++;
+				} while (P0SerialPort.BytesToRead > 0);
+			}
+			catch(IOException) {
+				Program.InfoFormat("Serialport read aborted.");
+			}
+			catch(InvalidOperationException) {
+				Program.InfoFormat("Serialport read aborted.");
+			}
 		}
         #endregion
 
@@ -1064,6 +1074,7 @@ namespace SerialServer {
 					Cat_UDP_Send_Buffer = Encoding.ASCII.GetBytes(CatCommands);
 					Cat_UDP_Send_EP = new IPEndPoint(Cat_UDP_Send_IP, Cat_UDP_Send_Port);
 					Cat_UDP_Send_Socket.SendTo(Cat_UDP_Send_Buffer, Cat_UDP_Send_EP);
+					Cat_UDP_Send_Socket.Close();
 					Cat_UDP_TX_BytesCnt += Cat_UDP_Send_Buffer.Length;
 					Cat_UDP_TX_CommandCnt++;
 					CAT_RXTX = true;
@@ -1136,6 +1147,9 @@ namespace SerialServer {
 						catch(Exception) {
 							Cat_TCP_RX_FailCnt++;
 							Program.InfoFormat("CAT TCPIP Read buffer failed.");
+						}
+						finally {
+							client.Close();
 						}
 						#endregion
 					}
