@@ -165,6 +165,13 @@ namespace Tests
             var samples = Samples(Slot(1));
             Assert.InRange(samples.Length / 2, 22000 * 3 / 10, 22000);
             AssertTone(samples, 0, samples.Length / 2 - 22);
+
+            // A new default output while a slot records ends the recording too.
+            Priv.Click(form, "StartRecButton2_Click");
+            Pump(200);
+            var output = Ctl<ComboBox>(form, "DefaultOutputComboBox");
+            output.SelectedIndex = 1 - output.SelectedIndex;
+            PumpUntil(() => Priv.Get<WaveFileWriter>(form, "RecordingWaveFile") == null);
             form.Close();
         }
 

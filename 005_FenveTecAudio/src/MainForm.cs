@@ -2069,14 +2069,16 @@ namespace FenveTec_Audio
         {
             if (Initdone)
             {
-                StopPlayButton_Click(null, null);
-                StopRecButton_Click(null, null);
+                if (Play_Active)
+                    StopPlayButton_Click(null, null);
+                if (Rec_Active)
+                    StopRecButton_Click(null, null);
             }
         }
 
         private void RecInputComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Initdone)
+            if (Initdone && Rec_Active)
                 StopRecButton_Click(null, null);
         }
 
@@ -2107,7 +2109,7 @@ namespace FenveTec_Audio
 
         private void PlayOutputComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Initdone)
+            if (Initdone && Play_Active)
                 StopPlayButton_Click(null, null);
         }
 
