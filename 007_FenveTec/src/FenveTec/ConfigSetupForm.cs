@@ -87,19 +87,19 @@ namespace FenveTec
             Noise430Mhz.Text = Noise430.Value.ToString();
 
             // The gain is stored as a factor, but the slider holds hundredths (for example 1.25
-            // becomes 125). The cast truncates toward zero. The slider allows 0 to 300, and a
+            // becomes 125). The product is rounded to the nearest integer. The slider allows 0 to 300, and a
             // stored value outside 0.00 to 3.00 makes the assignment throw.
-            Gain30.Value = (int)(Gl.Gl.SMeter30MHzAllGain * 100);
+            Gain30.Value = (int)Math.Round(Gl.Gl.SMeter30MHzAllGain * 100);
             // "#.00" drops a leading zero, so 0.5 shows as ".50" and 0 shows as ".00".
             Gain30Mhz.Text = Gl.Gl.SMeter30MHzAllGain.ToString("#.00");
 
-            Gain50.Value = (int)(Gl.Gl.SMeter50MHzFMGain * 100);
+            Gain50.Value = (int)Math.Round(Gl.Gl.SMeter50MHzFMGain * 100);
             Gain50Mhz.Text = Gl.Gl.SMeter50MHzFMGain.ToString("#.00");
 
-            Gain144.Value = (int)(Gl.Gl.SMeter144MHzFMGain * 100);
+            Gain144.Value = (int)Math.Round(Gl.Gl.SMeter144MHzFMGain * 100);
             Gain144Mhz.Text = Gl.Gl.SMeter144MHzFMGain.ToString("#.00");
 
-            Gain430.Value = (int)(Gl.Gl.SMeter430MHzFMGain * 100);
+            Gain430.Value = (int)Math.Round(Gl.Gl.SMeter430MHzFMGain * 100);
             Gain430Mhz.Text = Gl.Gl.SMeter430MHzFMGain.ToString("#.00");
 
             // Focus starts on Cancel, so a stray Enter or Space closes the window without saving.
