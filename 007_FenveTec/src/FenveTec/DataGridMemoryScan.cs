@@ -345,9 +345,14 @@ namespace FenveTec
             // Set scan button
             if (Gl.RemoteMemoryScanReady)
             {
-                // Called only when some row is "On", so a block with no marked rows keeps the scan
-                // buttons as SetupGrid left them.
+                // Called only when some row is "On". A block with no marked rows gets both scan
+                // buttons disabled below.
                 SetScanButtons();
+            }
+            else
+            {
+                ScanSelectedButton.Enabled = false;
+                FastScanSelectedButton.Enabled = false;
             }
         }
 
@@ -897,9 +902,20 @@ namespace FenveTec
                 }
                 if (!Gl.ScanStopped)
                 {
-                    ScanActive();
+                    if (AnyScanMarked()) ScanActive();
+                    else StopScanningButton_Click(null, null);
                 }
             }
+        }
+
+        // True when at least one row of the shown block is marked "On"
+        private bool AnyScanMarked()
+        {
+            for (int Index = 0; Index < RowsUsed; Index++)
+            {
+                if (Gl.MemStorage[LocalIndex + Index, 51].Equals("On")) return true;
+            }
+            return false;
         }
 
         // Scan timer
@@ -1026,7 +1042,8 @@ namespace FenveTec
                 }
                 if (!Gl.ScanStopped)
                 {
-                    FastScanActive();
+                    if (AnyScanMarked()) FastScanActive();
+                    else StopScanningButton_Click(null, null);
                 }
             }
         }
