@@ -376,12 +376,16 @@ namespace FenveTec
             Gl.RemoteRangeScanIndex = SelectedLine;
             Gl.RemoteRangeScanLoad = true;
             Gl.RemoteRangeScanLoadDone = false;
-            // Start and end are read only when both are stored; otherwise StartFreq and EndFreq
-            // keep their earlier values.
+            // Start and end are read only when both are stored; otherwise EndFreq is set to
+            // StartFreq, so the range check below does not start a scan.
             if (!Gl.RangeScanStorage[SelectedLine, 1].Equals("") && !Gl.RangeScanStorage[SelectedLine, 52].Equals(""))
             {
                 Gl.StartFreq = int.Parse(Gl.RangeScanStorage[SelectedLine, 1].Substring(2, 9));
                 Gl.EndFreq = int.Parse(Gl.RangeScanStorage[SelectedLine, 52].Substring(2, 9));
+            }
+            else
+            {
+                Gl.EndFreq = Gl.StartFreq;
             }
             // An empty step leaves StepFreq at the value of the previous scan.
             if (!Gl.RangeScanStorage[SelectedLine, 53].Equals(""))
@@ -412,6 +416,8 @@ namespace FenveTec
                 Gl.Program.InfoFormat(StatusLabel.Text);
                 Gl.RangeScanner.InfoFormat(StatusLabel.Text);
                 Gl.RangeScanForever = false;
+                // Scan All goes on with the next "On" line.
+                Gl.RangeScanRunning = false;
             }
         }
 
@@ -555,6 +561,7 @@ namespace FenveTec
                 else  // Stop scan-timer
                 {
                     ScanTimer.Stop();
+                    DelayTimer.Stop();
                     // Clearing this lets ScanAllTimer load the next "On" line. In scan-all mode
                     // the buttons stay locked; only a single-line scan unlocks them here.
                     Gl.RangeScanRunning = false;
@@ -640,9 +647,8 @@ namespace FenveTec
             }
             if (Gl.ScanBusyFound && !ScanAllButton.Enabled) // Check if busy found && the "Stop scanning" button has been activated.
             {
-                // The mode comes from the row in Gl.RemoteRangeScanIndex, which ScanfromHere sets
-                // and every grid click also overwrites.
-                string MemoryValue = Gl.RangeScanStorage[Gl.RemoteRangeScanIndex, 3];
+                // The mode comes from the row in Gl.CurrentLineUsed, which ScanfromHere sets.
+                string MemoryValue = Gl.RangeScanStorage[Gl.CurrentLineUsed, 3];
                 if (MemoryValue == "MD04;" || MemoryValue == "MD0B;" || MemoryValue == "MD0E;")  // Only FM, FMn or FNN-R is allowed to listen after squelch opens.
                 {  // When timer is running, any new busy sound found will give a higher count, can be used to reject wrong detections.
                     if (!DelayTimer.Enabled)
