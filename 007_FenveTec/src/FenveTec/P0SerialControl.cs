@@ -102,13 +102,13 @@ namespace FenveTec
                 string name = queryObj["Name"]?.ToString();
                 if (name != null)
                 {
-                    // The WMI name looks like "USB Serial Port (COM3)". Here Pos1 = 15 and Pos2 =
-                    // 21, so PosLength = 21 - 15 - 2 = 4. Substring(17, 4) gives "COM3", and the
+                    // The WMI name looks like "USB Serial Port (COM3)". Here Pos1 = 16 and Pos2 =
+                    // 21, so PosLength = 21 - 16 - 1 = 4. Substring(17, 4) gives "COM3", and the
                     // item becomes "COM3 - USB Serial Port".
-                    Pos1 = name.IndexOf(" (");   
-                    Pos2 = name.IndexOf(")");                                      
-                    PosLength = (Pos2 - Pos1) - 2;
-                    COMPort_cmbBox.Items.Add(name.Substring(Pos1 + 2, PosLength) + " - " + name.Substring(0, Pos1));                 
+                    Pos1 = name.LastIndexOf("(COM", StringComparison.OrdinalIgnoreCase);   
+                    Pos2 = name.IndexOf(")", Pos1);                                      
+                    PosLength = (Pos2 - Pos1) - 1;
+                    COMPort_cmbBox.Items.Add(name.Substring(Pos1 + 1, PosLength) + " - " + name.Substring(0, Pos1).TrimEnd());                 
                     // Items sort as strings, so "COM10 ..." lists before "COM2 ...".
                     COMPort_cmbBox.Sorted = true;
                 }
