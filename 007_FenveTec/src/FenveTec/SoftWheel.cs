@@ -360,7 +360,9 @@ namespace FenveTec {
 
 					Gl.Previous_Angle = Gl.Current_Angle;
 
+					Image oldImage = Picture.Image;
 					Picture.Image = RotateImage(WheelImage, new PointF(CenterPos, CenterPos), Gl.Current_Angle);
+					if (oldImage != null) oldImage.Dispose();
 
 
 					// The clamp runs after the step, so a step past either end lands on 30000 or
