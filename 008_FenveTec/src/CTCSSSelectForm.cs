@@ -13,6 +13,7 @@ namespace FenveTec
         private static extern int DwmSetWindowAttribute(IntPtr hwnd, int attr, int[] attrValue, int attrSize);
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // Attribute 19 is tried first, and 20 is set only if that call returns a nonzero
             // HRESULT. Each call passes a single 4-byte int with the value 1.
             if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)
