@@ -91,6 +91,8 @@ namespace Tests
                 refused = t.Text == "";
                 foreach (var s in new[] { "0", "07", "070", "0705" }) t.Text = s;   // last digit: 10 kHz steps
                 Assert.Equal("070", t.Text);
+                t.Text = "07a";                 // a pasted letter
+                Assert.Equal("07", t.Text);
                 t.Text = "0700";
                 Assert.True(Find<Button>(input, "Accept").Enabled);
                 Priv.Click(input, "Accept_Click");
@@ -99,6 +101,14 @@ namespace Tests
             Assert.True(Ui.Until(() => Log.Contains("EX0820700;")));
             Assert.Equal(700000, Get<int>("Shift082"));
             Assert.Equal("0700 kHz", Priv.Get<Button>(form, "ShiftValueButton").Text);
+
+            // Opened on no text, Accept waits for a whole value.
+            Set("T1", "");
+            Modal(() => Priv.Click(form, "inputToolStripMenuItem_Click"), input =>
+            {
+                Assert.False(Find<Button>(input, "Accept").Enabled);
+                input.Close();
+            });
         }
 
         [Fact]

@@ -38,6 +38,7 @@ namespace FenveTec
         private IContainer components;
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // Attribute 19 is tried first; attribute 20 is sent only when that call returns a
             // nonzero HRESULT. The value is one int, hence size 4.
             if (DwmSetWindowAttribute(this.Handle, 19, new[] { 1 }, 4) != 0)
@@ -55,6 +56,7 @@ namespace FenveTec
             // MaxLength only limits typing; it does not trim the text set above. DT is also the
             // exact length that enables Accept.
             this.T1.MaxLength = AppGlobals.DT;
+            this.Accept.Enabled = this.T1.Text.Length == AppGlobals.DT;
             // Captured after the handler has run, so this is the text as validated, which may
             // differ from the incoming AppGlobals.T1.
             OriginalInput = T1.Text;
@@ -73,6 +75,8 @@ namespace FenveTec
 
         private void Accept_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(T1.Text, out TTN))
+                return;
             AppGlobals.T1 = T1.Text;
             // Accept is enabled only at length DT, and int.Parse accepts a leading + or -, so
             // "+12" gives 12.
@@ -133,7 +137,7 @@ namespace FenveTec
             }
             if (T1.Text.Length == 1 & AppGlobals.Plusmin == false)
             {
-                if (!((T1.Text.Substring(0, 1).Equals("-")) || (T1.Text.Substring(0, 1).Equals("+"))))
+                if (T1.Text[0] >= '0' && T1.Text[0] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(0, 1));
                     if (TTN >= AppGlobals.D1L & TTN <= AppGlobals.D1H)
@@ -154,7 +158,7 @@ namespace FenveTec
             {
                 // A sign is valid only in the first position; later it is dropped like an
                 // out-of-range digit.
-                if (!((T1.Text.Substring(1, 1).Equals("-")) || (T1.Text.Substring(1, 1).Equals("+"))))
+                if (T1.Text[1] >= '0' && T1.Text[1] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(1, 1));
                     if (TTN >= AppGlobals.D2L & TTN <= AppGlobals.D2H)
@@ -177,7 +181,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 3)
             {
-                if (!((T1.Text.Substring(2, 1).Equals("-")) || (T1.Text.Substring(2, 1).Equals("+"))))
+                if (T1.Text[2] >= '0' && T1.Text[2] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(2, 1));
                     if (TTN >= AppGlobals.D3L & TTN <= AppGlobals.D3H)
@@ -198,7 +202,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 4)
             {
-                if (!((T1.Text.Substring(3, 1).Equals("-")) || (T1.Text.Substring(3, 1).Equals("+"))))
+                if (T1.Text[3] >= '0' && T1.Text[3] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(3, 1));
                     if (TTN >= AppGlobals.D4L & TTN <= AppGlobals.D4H)
@@ -219,7 +223,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 5)
             {
-                if (!((T1.Text.Substring(4, 1).Equals("-")) || (T1.Text.Substring(4, 1).Equals("+"))))
+                if (T1.Text[4] >= '0' && T1.Text[4] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(4, 1));
                     if (TTN >= AppGlobals.D5L & TTN <= AppGlobals.D5H)
@@ -240,7 +244,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 6)
             {
-                if (!((T1.Text.Substring(5, 1).Equals("-")) || (T1.Text.Substring(5, 1).Equals("+"))))
+                if (T1.Text[5] >= '0' && T1.Text[5] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(5, 1));
                     if (TTN >= AppGlobals.D6L & TTN <= AppGlobals.D6H)
@@ -261,7 +265,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 7)
             {
-                if (!((T1.Text.Substring(6, 1).Equals("-")) || (T1.Text.Substring(6, 1).Equals("+"))))
+                if (T1.Text[6] >= '0' && T1.Text[6] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(6, 1));
                     if (TTN >= AppGlobals.D7L & TTN <= AppGlobals.D7H)
@@ -282,7 +286,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 8)
             {
-                if (!((T1.Text.Substring(7, 1).Equals("-")) || (T1.Text.Substring(7, 1).Equals("+"))))
+                if (T1.Text[7] >= '0' && T1.Text[7] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(7, 1));
                     if (TTN >= AppGlobals.D8L & TTN <= AppGlobals.D8H)
@@ -303,7 +307,7 @@ namespace FenveTec
             };
             if (T1.Text.Length == 9)
             {
-                if (!((T1.Text.Substring(8, 1).Equals("-")) || (T1.Text.Substring(8, 1).Equals("+"))))
+                if (T1.Text[8] >= '0' && T1.Text[8] <= '9')
                 {
                     TTN = int.Parse(T1.Text.Substring(8, 1));
                     if (TTN >= AppGlobals.D9L & TTN <= AppGlobals.D9H)
