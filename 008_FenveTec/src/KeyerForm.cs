@@ -13,6 +13,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // Attribute 19 is tried first. A nonzero HRESULT means it was rejected, and only then
             // is attribute 20 sent with the same value. The 4 is the byte size of the single int
             // in the array.
