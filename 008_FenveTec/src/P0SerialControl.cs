@@ -17,6 +17,7 @@ namespace FenveTec
 
     protected override void OnHandleCreated(EventArgs e)
     {
+      base.OnHandleCreated(e);
       // A non-zero return is a failing HRESULT, and only then is attribute 20 tried.
       if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)
       {
@@ -65,8 +66,8 @@ namespace FenveTec
           if (name != null)
           {
             Pos1 = name.IndexOf(" (");
-            Pos2 = name.IndexOf(")");
-            // Assumes the first " (" and the first ")" enclose the port. For "USB Serial Port
+            Pos2 = name.IndexOf(")", Pos1 + 2);
+            // Assumes the first " (" and the next ")" after it enclose the port. For "USB Serial Port
             // (COM3)", Pos1 = 15 and Pos2 = 21, so PosLength = 21 - 15 - 2 = 4 and the item
             // becomes "COM3 - USB Serial Port".
             PosLength = Pos2 - Pos1 - 2;
