@@ -114,6 +114,21 @@ namespace Tests
             CloseMain(main);
         }
 
+        // The receive window keeps its text when its save is cancelled.
+        [Fact]
+        public void ReceiveWindowKeepsItsTextWhenTheSaveIsCancelled()
+        {
+            var main = Start();
+            Priv.Click(main, "recieveToolStripMenuItem_Click");
+            var form = Open("RecieveForm");
+            var box = Priv.Get<TextBox>(form, "textBox1");
+            box.Text = "FA014250000;";
+            Modal(() => Priv.Click(form, "Savebutton_Click"), dialog => dialog.DialogResult = DialogResult.Cancel);
+            Assert.Equal("FA014250000;", box.Text);
+            form.Close();
+            CloseMain(main);
+        }
+
         // Job 1, the dialogs: each shows at its row with the settings it edits, and closes.
         [Theory]
         [InlineData("connectionSetupToolStripMenuItem_Click", "P0SerialControl", 1, "COMPort_cmbBox", "P0SerialPortName")]

@@ -20,6 +20,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // A nonzero result means the first attribute id was refused. The same value is then
             // retried under the other id, and that second result is ignored.
             if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)
@@ -76,8 +77,8 @@ namespace FenveTec
                 AppGlobals.SaveRcvBufToFilePath = Path.GetDirectoryName(saveFileDialog1.FileName);
                 File.WriteAllText(saveFileDialog1.FileName, textBox1.Text);
                 AppGlobals.Program.InfoFormat("Recieved Buffer saved to " + saveFileDialog1.FileName);
+                textBox1.Clear();
             }
-            textBox1.Clear();
             saveFileDialog1.Dispose();
         }
 
