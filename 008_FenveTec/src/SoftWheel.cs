@@ -29,6 +29,7 @@ namespace FenveTec
         /// <summary>Requests a dark title bar from the desktop window manager.</summary>
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // A nonzero return is a failure, so the second attribute id is tried only when the
             // first one is rejected.
             if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)
@@ -350,7 +351,9 @@ namespace FenveTec
 
                     // The image is always rotated from the unrotated WheelImage, so rounding from
                     // earlier rotations never builds up.
+                    Image oldImage = Picture.Image;
                     Picture.Image = RotateImage(WheelImage, new PointF(CenterPos, CenterPos), Current_Angle);
+                    oldImage?.Dispose();
 
                     // The result is clamped to 30000..450000000. The upper bound has nine digits,
                     // which the d9 format and the three Substring(…, 3) slices rely on.
