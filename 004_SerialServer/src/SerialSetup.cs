@@ -228,7 +228,7 @@ namespace SerialServer {
 				string Name = obj["Name"]?.ToString();
 				if (Name != null) {
 					Pos1 = Name.IndexOf(" (");
-					Pos2 = Name.IndexOf(")");
+					Pos2 = Name.IndexOf(")", Pos1 + 1);
 					PosLength = Pos2 - Pos1 - 2;
 					COMPort_cmbBox.Items.Add(Name.Substring(Pos1 + 2, PosLength) + " - " + Name.Substring(0, Pos1));
 					COMPort_cmbBox.Sorted = true;

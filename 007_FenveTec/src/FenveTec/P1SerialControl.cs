@@ -34,7 +34,7 @@ namespace FenveTec
                 {
                     // "USB Serial Port (COM3)" becomes "COM3 - USB Serial Port".
                     Pos1 = name.IndexOf(" (");
-                    Pos2 = name.IndexOf(")");
+                    Pos2 = name.IndexOf(")", Pos1 + 1);
                     PosLength = Pos2 - Pos1 - 2;
 
                     COMPort_cmbBox.Items.Add(name.Substring(Pos1 + 2, PosLength) + " - " + name.Substring(0, Pos1));
