@@ -1373,7 +1373,7 @@ namespace FenveTec
                 this.AudioSliderPanel.Visible = true;
                 // The divider must be between 0.10 and 1.00 to fit the 10–100 range of the slider.
                 // Values outside it make the TrackBar throw.
-                this.AudioLevelBar.Value = (int)(AppGlobals.MSkipAudioLevelDivider * 100);
+                this.AudioLevelBar.Value = (int)Math.Round(AppGlobals.MSkipAudioLevelDivider * 100);
                 this.AudioPercentageLabel.Text = this.AudioLevelBar.Value + "%";
             }
         }

@@ -1094,7 +1094,7 @@ namespace FenveTec
                 AudioSliderPanel.Visible = true;
                 // RSkipAudioLevelDivider must lie in 0.10–1.00, since setting Value outside
                 // AudioLevelBar's 10–100 throws. For example, 0.3 shows as 30%.
-                AudioLevelBar.Value = (int)(AppGlobals.RSkipAudioLevelDivider * 100);
+                AudioLevelBar.Value = (int)Math.Round(AppGlobals.RSkipAudioLevelDivider * 100);
                 AudioPercentageLabel.Text = AudioLevelBar.Value + "%";
             }
         }

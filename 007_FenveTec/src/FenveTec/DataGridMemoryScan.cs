@@ -1493,7 +1493,7 @@ namespace FenveTec
                 // Setting Value outside the bar's 10 to 100 range throws, so the stored divider
                 // must lie between 0.10 and 1.00. The assignment also raises ValueChanged, which
                 // writes the divider back.
-                AudioLevelBar.Value = (int)(Gl.MSkipAudioLevelDivider * 100);
+                AudioLevelBar.Value = (int)Math.Round(Gl.MSkipAudioLevelDivider * 100);
                 AudioPercentageLabel.Text = AudioLevelBar.Value.ToString() + "%";
             }
         }

@@ -830,9 +830,9 @@ namespace FenveTec
                 AudioSliderPanel.Location = new Point(570, 485);
                 AudioSliderPanel.Visible = true;
                 // TrackBar.Value throws outside its 10 to 100 range, so RSkipAudioLevelDivider
-                // must lie between 0.10 and 1.00. The cast truncates: 0.29 * 100 is 28.999...,
-                // shown as 28, and the ValueChanged this raises writes 0.28 back.
-                AudioLevelBar.Value = (int)(Gl.RSkipAudioLevelDivider * 100);
+                // must lie between 0.10 and 1.00. The product is rounded, as 0.29 * 100 is
+                // 28.999...
+                AudioLevelBar.Value = (int)Math.Round(Gl.RSkipAudioLevelDivider * 100);
                 AudioPercentageLabel.Text = AudioLevelBar.Value.ToString() + "%";
             }
         }
