@@ -154,6 +154,14 @@ namespace Tests
             Assert.True(Ui.Until(() => Log.Skip(mark).Contains("FA145700000;")));
             Priv.Click(grid, "StopScanningButton_Click");
             Assert.Equal(new[] { "MD04;", "FA145500000;", "BY;", "MD04;", "FA145700000;", "BY;" }, Log.Skip(mark).Take(6));
+
+            // Both channels unmarked during a scan: the scan stops, and the scan buttons stay off.
+            Priv.Click(grid, "ScanSelectedButton_Click");
+            CellClick(grid, 9, 0);
+            CellClick(grid, 9, 2);
+            Assert.True(Ui.Until(() => Get<bool>("ScanStopped")));
+            Priv.Call(grid, "LoadGrid");
+            Assert.False(Priv.Get<Button>(grid, "ScanSelectedButton").Enabled);
         }
 
         // ---------------------------------------------------------------- job 3
@@ -216,9 +224,15 @@ namespace Tests
             rng[1, 3] = "MD04;";
             rng[1, 53] = "25";
             rng[1, 51] = "On";
+            // A line with a learned start but no end is refused, and the scan goes on without it.
+            rng[2, 1] = "FA146000000;";
+            rng[2, 3] = "MD04;";
+            rng[2, 53] = "25";
+            rng[2, 51] = "On";
             mark = Log.Count;
             Priv.Click(grid, "ScanAllButton_Click");
             Assert.True(Ui.Until(() => Log.Skip(mark).SkipWhile(c => c != "FA145225000;").Contains("FA145000000;"), 10000));
+            Assert.DoesNotContain("FA145200000;", Log.Skip(mark).SkipWhile(c => c != "FA145225000;").TakeWhile(c => c != "FA145000000;"));
             Priv.Click(grid, "StopScanningButton_Click");
             grid.Close();
             Assert.True(Priv.Get<Button>(form, "ReadallMemories").Enabled);

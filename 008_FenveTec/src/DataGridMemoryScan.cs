@@ -436,7 +436,14 @@ namespace FenveTec
             }
 
             if (AppGlobals.RemoteMemoryScanReady)
+            {
                 this.SetScanButtons();
+            }
+            else
+            {
+                this.ScanSelectedButton.Enabled = false;
+                this.FastScanSelectedButton.Enabled = false;
+            }
         }
 
         private void DataGridMemory_FormClosing(object sender, FormClosingEventArgs e)
@@ -865,9 +872,8 @@ namespace FenveTec
 
         /// <summary>
         /// This method steps through the block until it finds a row marked "On", calling itself
-        /// once for each unmarked row. At least one row in the block must stay marked, or the
-        /// recursion never reaches a stopping point. LoadGrid only enables the scan buttons when
-        /// such a row exists.
+        /// once for each unmarked row. A block with no marked row left (unmarked during the scan)
+        /// stops the scan. LoadGrid only enables the scan buttons when such a row exists.
         /// </summary>
         private void ScanActive()
         {
@@ -897,8 +903,27 @@ namespace FenveTec
                     AppGlobals.ScanPointer = this.LocalIndex;
 
                 if (!AppGlobals.ScanStopped)
-                    this.ScanActive();
+                {
+                    if (this.AnyScanMarked())
+                        this.ScanActive();
+                    else
+                        this.StopScanningButton_Click(null, null);
+                }
             }
+        }
+
+        /// <summary>
+        /// True when at least one row of the shown block is marked "On".
+        /// </summary>
+        private bool AnyScanMarked()
+        {
+            for (int Row = 0; Row < this.RowsUsed; Row++)
+            {
+                if (AppGlobals.MemStorage[this.LocalIndex + Row, 51].Equals("On"))
+                    return true;
+            }
+
+            return false;
         }
 
         private void ScanTimer_Tick(object sender, EventArgs e)
@@ -973,8 +998,7 @@ namespace FenveTec
 
         /// <summary>
         /// Fast scan sends only a frequency-and-mode load for each marked row and checks for a busy
-        /// signal after 200 ms. It uses the same recursion and wrap-around as ScanActive and has
-        /// the same requirement for at least one marked row.
+        /// signal after 200 ms. It uses the same recursion, wrap-around and stop as ScanActive.
         /// </summary>
         private void FastScanActive()
         {
@@ -1004,7 +1028,12 @@ namespace FenveTec
                     AppGlobals.ScanPointer = this.LocalIndex;
 
                 if (!AppGlobals.ScanStopped)
-                    this.FastScanActive();
+                {
+                    if (this.AnyScanMarked())
+                        this.FastScanActive();
+                    else
+                        this.StopScanningButton_Click(null, null);
+                }
             }
         }
 

@@ -483,14 +483,18 @@ namespace FenveTec
             AppGlobals.RemoteRangeScanLoad = true;
             AppGlobals.RemoteRangeScanLoadDone = false;
 
-            // When either end is empty, StartFreq and EndFreq keep the values left by the previous
-            // scan, and the range check below uses those.
+            // When either end is empty, EndFreq is set to StartFreq, so the range check below
+            // starts no scan.
             if (!AppGlobals.RangeScanStorage[SelectedLine, 1].Equals("") && !AppGlobals.RangeScanStorage[SelectedLine, 52].Equals(""))
             {
                 // Characters 2–10 are read as a whole number. For example, "014074000" parses to
                 // 14074000, and nine digits always fit in an int.
                 AppGlobals.StartFreq = int.Parse(AppGlobals.RangeScanStorage[SelectedLine, 1].Substring(2, 9));  // convert to integer
                 AppGlobals.EndFreq = int.Parse(AppGlobals.RangeScanStorage[SelectedLine, 52].Substring(2, 9));  // convert to integer
+            }
+            else
+            {
+                AppGlobals.EndFreq = AppGlobals.StartFreq;
             }
 
             if (!AppGlobals.RangeScanStorage[SelectedLine, 53].Equals(""))
@@ -543,10 +547,12 @@ namespace FenveTec
             {
                 // not a correct line/ID
                 StatusLabel.Text = "Scan is not Started, frequency range is not correct.";
-                // A refused range leaves ScanTimer off and clears RangeScanForever.
+                // A refused range leaves ScanTimer off and clears RangeScanForever. Scan All goes on
+                // with the next "On" line.
                 AppGlobals.Program.InfoFormat(StatusLabel.Text);
                 AppGlobals.RangeScanner.InfoFormat(StatusLabel.Text);
                 AppGlobals.RangeScanForever = false;
+                AppGlobals.RangeScanRunning = false;
             }
         }
 
@@ -756,6 +762,7 @@ namespace FenveTec
                     // start the next marked row while the controls stay locked. A single-line scan
                     // unlocks them here.
                     ScanTimer.Stop();
+                    DelayTimer.Stop();
                     AppGlobals.RangeScanRunning = false;
                     StatusLabel.Text = "Scanning this range has ended.";
                     if (AppGlobals.RangeScanSingleLine == true)
