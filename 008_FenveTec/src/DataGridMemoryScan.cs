@@ -14,6 +14,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // If attribute 19 is refused (non-zero result), the same value is tried with attribute
             // 20.
             if (DwmSetWindowAttribute(Handle, 19, new int[] { 1 }, 4) != 0)

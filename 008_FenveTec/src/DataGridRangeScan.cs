@@ -19,6 +19,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // A nonzero return is a failed HRESULT, and the call is then retried with attribute 20
             // when 19 is refused.
             if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)

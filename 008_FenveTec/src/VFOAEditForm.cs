@@ -14,6 +14,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // Tries attribute 19 first and uses attribute 20 only when that call returns a
             // non-zero result. Both pass one 4-byte int set to 1.
             if (DwmSetWindowAttribute(Handle, 19, new[] { 1 }, 4) != 0)

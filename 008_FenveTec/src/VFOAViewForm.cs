@@ -43,6 +43,7 @@ namespace FenveTec
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // Dark mode Windows Title Bar
             // DWMWA_USE_IMMERSIVE_DARK_MODE (Dark mode)
 

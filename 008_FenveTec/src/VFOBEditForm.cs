@@ -34,6 +34,7 @@ namespace FenveTec {
         private static extern int DwmSetWindowAttribute(IntPtr hwnd, int attr, int[] attrValue, int attrSize);
 
         protected override void OnHandleCreated(EventArgs e) {
+            base.OnHandleCreated(e);
             // Attribute 19 is tried first, and attribute 20 is set only when that call returns a
             // nonzero result.
             if (DwmSetWindowAttribute(Handle, 19, new int[] { 1 }, 4) != 0) DwmSetWindowAttribute(Handle, 20, new int[] { 1 }, 4);
