@@ -153,7 +153,7 @@ namespace Tests
 
     public class LoopControlTests : IDisposable
     {
-        // Ini lines (1-based), in the order LoopControl.6.cs reads them.
+        // Ini lines (1-based), in the order LoopControl.Ini.cs reads them.
         const int P1Port = 1, P1Baud = 2, P1Data = 3, P1Stop = 4, P1Parity = 5, P1Hand = 6, P1Dtr = 7, P2Port = 8, P2Baud = 9,
             P1Reroute = 15, P1Auto = 16, P1Midi = 18, P1Baby = 19, P2Offset = 25, P2SetLoop = 26, P2Reroute = 29, P2Auto = 30,
             AutoFreq = 35, Extra = 36, P1EOL = 37, P2EOL = 39, FT8 = 41, WinX = 42, WinY = 43, BarX = 46, BarY = 47,

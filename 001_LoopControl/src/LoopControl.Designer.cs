@@ -21,7 +21,7 @@ namespace LoopControl
             base.Dispose(disposing);
         }
 
-        // The controls created by InitializeComponent (LoopControl.5.cs), in the order it creates them.
+        // The controls created by InitializeComponent (LoopControl.InitializeComponent.cs), in the order it creates them.
         private System.Windows.Forms.ComboBox P1StopBits_cmbBox;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox P1BaudRate_cmbBox;
