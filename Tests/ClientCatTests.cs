@@ -15,7 +15,7 @@ using FenveTec_Remote;
 
 namespace Tests
 {
-    // FenveTec_RemoteB's CAT link (issue 9): the client in-process against the Transceiver stand-in, straight
+    // FenveTec_RemoteB's CAT link: the client in-process against the Transceiver stand-in, straight
     // on a socat pty (serial mode) or through a peer on 127.0.0.1 that plays SerialServer's side (UDP, TCP).
     public class ClientCatTests : IDisposable
     {
@@ -69,7 +69,7 @@ namespace Tests
             try { Directory.Delete(dir, true); } catch (Exception) { }
         }
 
-        // ---------------------------------------------------------------- job 1
+        // ---------------------------------------------------------------- connection dialog
         [Theory]
         [InlineData("Serial")]
         [InlineData("UDP")]
@@ -103,7 +103,7 @@ namespace Tests
             Assert.Contains("FA;", radio.Log.Skip(mark));
         }
 
-        // ---------------------------------------------------------------- job 2
+        // ---------------------------------------------------------------- band buttons
         [Fact]
         public void BandButtons_SendTheirBand_RightClickOpensTheMemoryGridAtTheBandsFirstChannel()
         {
@@ -128,7 +128,7 @@ namespace Tests
             Assert.True(Ui.Until(() => radio.Log.Contains("EX083;")));
         }
 
-        // ---------------------------------------------------------------- job 3
+        // ---------------------------------------------------------------- mode buttons
         [Fact]
         public void ModeButtons_SendTheirMode_AndTheRadiosModeAndFrequencyComeBack()
         {
@@ -151,7 +151,7 @@ namespace Tests
             Assert.Equal("007.100.000", Priv.Get<Label>(form, "VFOB1").Text);
         }
 
-        // ---------------------------------------------------------------- job 4
+        // ---------------------------------------------------------------- sliders
         [Fact]
         public void Sliders_SendTheirCommandOnRelease_WithTheirLabels()
         {
@@ -173,7 +173,7 @@ namespace Tests
             }
         }
 
-        // ---------------------------------------------------------------- job 5
+        // ---------------------------------------------------------------- frequency bar and soft wheel
         [Fact]
         public void FrequencyBarAndSoftWheel_StepVfoA()
         {
@@ -198,9 +198,9 @@ namespace Tests
             Assert.False(Get<bool>("FrequencyBarMouseDown"));
             Assert.True(Ui.Until(() => Get<int>("FrequencyA") == 14256000));
 
-            // SoftWheel, opened from the menu, starts from the radio's VFO-A (issue 16): a press pauses
+            // SoftWheel, opened from the menu, starts from the radio's VFO-A: a press pauses
             // the polling (SC0;SC;), a held F-up steps every 330 ms and the wheel's 500 ms look at the
-            // radio's VFO-A undoes no step before it is sent (issue 19); the release's click adds one.
+            // radio's VFO-A undoes no step before it is sent; the release's click adds one.
             Priv.Click(form, "softWheelToolStripMenuItem_Click");
             var wheel = Application.OpenForms.OfType<FenveTec.SoftWheel>().Single();
             Assert.Equal("Initial Frequency 014.256.000", Priv.Get<Label>(wheel, "InitalFrequency").Text);
@@ -244,7 +244,7 @@ namespace Tests
             Set("FrequencyAEdit", 15000000);
             int mark = radio.Log.Count;
             Priv.Click(editA, "SaveButton_Click");
-            // A polled answer that comes before FastTimer sends the set value (issue 16) leaves it.
+            // A polled answer that comes before FastTimer sends the set value leaves it.
             Priv.Call(form, "CATAnswer", "FA014250000;");
             Priv.Click(form, "FastTimer_Tick");
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + 2));
@@ -273,7 +273,7 @@ namespace Tests
             Assert.True(Get<bool>("BandAFit"));
         }
 
-        // ---------------------------------------------------------------- job 6
+        // ---------------------------------------------------------------- closing
         [Theory]
         [InlineData("Serial")]
         [InlineData("UDP")]
@@ -297,7 +297,7 @@ namespace Tests
             Assert.Equal(new[] { "TX0;", "MX0;", "FS0;", "AI0;" }, radio.Log.Skip(mark));
         }
 
-        // ---------------------------------------------------------------- issue 16
+        // ---------------------------------------------------------------- action buttons
         // TX in network mode goes out as the one command SerialServer's TX watchdog looks for; Scan
         // Up/Down start the radio's scan, Pause CAT holds the info polling until pressed again (or a
         // SoftWheel key ends it), and Off / Exit closes the program as its window's close does (the
@@ -316,7 +316,7 @@ namespace Tests
             Assert.True(Ui.Until(() => radio.Log.Count >= mark + 4));
             Assert.Equal(new[] { "SC1;", "SC;", "SC2;", "SC;" }, radio.Log.Skip(mark));
 
-            // Pause CAT's green border shows the pause, also when a SoftWheel key's release ends it (issue 19).
+            // Pause CAT's green border shows the pause, also when a SoftWheel key's release ends it.
             var border = Priv.Get<Button>(form, "PauseCATButton").FlatAppearance;
             void Paused(bool on)
             {

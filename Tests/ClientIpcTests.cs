@@ -112,7 +112,7 @@ namespace Tests
             return Application.OpenForms.Cast<Form>().OfType<FenveTec.KeyerForm>().Last();
         }
 
-        // Job 1a: KeyerForm's four switches go to the radio (network mode: one datagram per command)
+        // KeyerForm's four switches go to the radio (network mode: one datagram per command)
         // and, through "RemoteArray", to FenveTec_Audio's switches.
         [Fact]
         public void KeyerSwitchesReachTheRadioAndFenveTecAudio()
@@ -159,7 +159,7 @@ namespace Tests
             }
         }
 
-        // Job 1b: FenveTec_Audio's own switch click arrives through "AudioArray" and KeyerForm shows it.
+        // FenveTec_Audio's own switch click arrives through "AudioArray" and KeyerForm shows it.
         [Fact]
         public void FenveTecAudioSwitchShowsInTheClient()
         {
@@ -181,7 +181,7 @@ namespace Tests
             }
         }
 
-        // Job 2: the radio's busy and transmit answers light RemoteAudio's RX LED and unmute it.
+        // The radio's busy and transmit answers light RemoteAudio's RX LED and unmute it.
         [Fact]
         public void BusyAndTransmitLightAndUnmuteRemoteAudio()
         {
@@ -273,7 +273,7 @@ namespace Tests
             main.Close();
         }
 
-        // Job 3: closing the client with both shutdown settings closes FenveTec_Audio and RemoteAudio.
+        // Closing the client with both shutdown settings closes FenveTec_Audio and RemoteAudio.
         [Fact]
         public void ClosingWithTheSettingsClosesBothAudioPrograms()
         {

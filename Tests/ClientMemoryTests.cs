@@ -12,7 +12,7 @@ using FenveTec_Remote;
 
 namespace Tests
 {
-    // FenveTec_RemoteB's memory channels, range scan and read/write of all memories (issue 10): the client
+    // FenveTec_RemoteB's memory channels, range scan and read/write of all memories: the client
     // in-process, in serial mode straight to the Transceiver stand-in on a socat pty.
     public class ClientMemoryTests : IDisposable
     {
@@ -46,7 +46,7 @@ namespace Tests
             try { Directory.Delete(dir, true); } catch (Exception) { }
         }
 
-        // ---------------------------------------------------------------- job 1
+        // ---------------------------------------------------------------- memory grid
         [Fact]
         public void MemoryGrid_LoadLearnClearCopyMoveAndBlocks_TheTableSurvivesARestart()
         {
@@ -104,7 +104,7 @@ namespace Tests
             Assert.Equal(new[] { "FA145500000;", "Repeater", "", "" }, new[] { mem[651, 1], mem[651, 52], mem[653, 1], mem[655, 1] });
         }
 
-        // ---------------------------------------------------------------- job 2
+        // ---------------------------------------------------------------- memory scan
         [Fact]
         public void MemoryScan_FullAndFast_StepThroughTheMarkedChannels_PauseWhileBusy_StopOnStop()
         {
@@ -164,7 +164,7 @@ namespace Tests
             Assert.False(Priv.Get<Button>(grid, "ScanSelectedButton").Enabled);
         }
 
-        // ---------------------------------------------------------------- job 3
+        // ---------------------------------------------------------------- range grid
         [Fact]
         public void RangeGrid_LearnClearScanKeepScanningScanAll_PausesOnBusy()
         {
@@ -238,7 +238,7 @@ namespace Tests
             Assert.True(Priv.Get<Button>(form, "ReadallMemories").Enabled);
         }
 
-        // ---------------------------------------------------------------- job 4
+        // ---------------------------------------------------------------- opening the memory grid
         [Fact]
         public void OpeningTheMemoryGrid_ReadsTheRepeaterShifts_AndUploadsNoChannel()
         {
@@ -272,7 +272,7 @@ namespace Tests
             Assert.NotEqual(-1, Get<int>("RemoteCopyRowIndex"));
         }
 
-        // ---------------------------------------------------------------- job 5
+        // ---------------------------------------------------------------- read and write all memories
         [Fact]
         public void ReadAllAndWriteAllMemories_MoveTheTableBetweenClientAndRadio_WithTheFinishForm()
         {
@@ -370,7 +370,7 @@ namespace Tests
             }) { IsBackground = true }.Start();
             Modal(() => form.Show());
             Assert.True(Ui.Until(() => Get<bool>("P0SerialStarted")), "the radio answered");
-            // The tests start the info polling themselves where a job needs it.
+            // The tests start the info polling themselves where a test needs it.
             Timer("UpdateTimer").Stop();
         }
 

@@ -12,7 +12,7 @@ using FenveTec_Remote;
 
 namespace Tests
 {
-    // FenveTec_RemoteB (issue 11): what the pickers, InputForm, KeyerForm and the settings send to the Transceiver
+    // FenveTec_RemoteB: what the pickers, InputForm, KeyerForm and the settings send to the Transceiver
     // stand-in, the client connected in serial mode on a socat pty, in-process.
     public class ClientPickerTests : IDisposable
     {
@@ -43,7 +43,7 @@ namespace Tests
             try { Directory.Delete(dir, true); } catch (Exception) { }
         }
 
-        // ---------------------------------------------------------------- job 1
+        // ---------------------------------------------------------------- pickers
         [Fact]
         public void Pickers_SetBandToneAndCode_ReopenOnThem_CancelSendsNothing()
         {
@@ -74,7 +74,7 @@ namespace Tests
             Assert.Equal(103, Get<int>("CurDCSIndex"));
         }
 
-        // ---------------------------------------------------------------- job 2
+        // ---------------------------------------------------------------- input dialogs
         [Fact]
         public void RepeaterShift_AskedInKHzForVFOAsBand_OutOfRangeDigitRefused()
         {
@@ -140,7 +140,7 @@ namespace Tests
             Assert.Equal(-150, Get<int>("ClarSetValue"));
         }
 
-        // ---------------------------------------------------------------- job 3
+        // ---------------------------------------------------------------- keyer
         [Fact]
         public void Keyer_SavesAndPlaysCWText_RecordsPlaysStopsVoice_EndsAt20Seconds()
         {
@@ -178,7 +178,7 @@ namespace Tests
             Assert.True(Ui.Until(() => Find<Button>(keyer, "PlayVoiceButton2").Enabled));
         }
 
-        // ---------------------------------------------------------------- job 4
+        // ---------------------------------------------------------------- time-outs and clock
         [Fact]
         public void TimeOuts_EndTXAndMOX_ClockShowsLocalOrUtc()
         {
@@ -215,7 +215,7 @@ namespace Tests
             Assert.StartsWith("UTC " + DateTime.UtcNow.ToString("yyyy-MM-dd HH"), Priv.Get<Label>(form, "ClockLabel").Text);
         }
 
-        // ---------------------------------------------------------------- job 5
+        // ---------------------------------------------------------------- VFO-B edit and view
         [Fact]
         public void VFOB_EditAndViewAgreeOnBandFit_EachReopensAfterClosing()
         {

@@ -87,7 +87,7 @@ namespace Tests
         static void AssertAtRow(Form form, int row) =>
             Assert.Equal(new Point(Rows[row, 0], Rows[row, 1]), form.Location);
 
-        // Job 1: each window the menu opens shows at its WindowXYWH row, closes, and opens again.
+        // Each window the menu opens shows at its WindowXYWH row, closes, and opens again.
         [Theory]
         [InlineData("keyerToolStripMenuItem_Click", "KeyerForm", 15)]
         [InlineData("softWheelToolStripMenuItem_Click", "SoftWheel", 14)]
@@ -129,7 +129,7 @@ namespace Tests
             CloseMain(main);
         }
 
-        // Job 1, the dialogs: each shows at its row with the settings it edits, and closes.
+        // The dialogs: each shows at its row with the settings it edits, and closes.
         [Theory]
         [InlineData("connectionSetupToolStripMenuItem_Click", "P0SerialControl", 1, "COMPort_cmbBox", "P0SerialPortName")]
         [InlineData("setupSerialportP1ToolStripMenuItem_Click", "P1SerialControl", 18, "COMPort_cmbBox", "P1SerialPortName")]
@@ -161,7 +161,7 @@ namespace Tests
             CloseMain(main);
         }
 
-        // Job 1, the memory grid: it opens only on a running link, after reading the repeater
+        // The memory grid: it opens only on a running link, after reading the repeater
         // shifts from the radio (here a UDP peer answering as SerialServer does, without ";").
         [Fact]
         public void MemoryMenuOpensChannelGridOverTheLinkAndReopens()
@@ -223,7 +223,7 @@ namespace Tests
             }
         }
 
-        // Job 2: Reset needs two "Yes" answers; it closes the other windows and centres every row.
+        // Reset needs two "Yes" answers; it closes the other windows and centres every row.
         [Fact]
         public void ResetAllWindowsAfterTwoConfirmationsClosesOthersAndCentresRows()
         {
@@ -246,7 +246,7 @@ namespace Tests
             CloseMain(main);
         }
 
-        // Job 2: Preset after one "Yes" puts the rows at fixed places, which a restart reads back.
+        // Preset after one "Yes" puts the rows at fixed places, which a restart reads back.
         [Fact]
         public void PresetAllWindowsMovesRowsAndTheySurviveARestart()
         {
@@ -265,7 +265,7 @@ namespace Tests
             CloseMain(main);
         }
 
-        // Job 3: ConfigSetupForm's Save goes into the ini and comes back on the next start.
+        // ConfigSetupForm's Save goes into the ini and comes back on the next start.
         [Fact]
         public void ConfigSetupSettingsRoundTripThroughTheIni()
         {
@@ -307,7 +307,7 @@ namespace Tests
             CloseMain(main);
         }
 
-        // Job 4: closing saves the ini (row 0 where the window stands), shows the three
+        // Closing saves the ini (row 0 where the window stands), shows the three
         // WaitForm messages and ends.
         [Fact]
         public void ClosingSavesIniShowsGoodbyeAndEnds()

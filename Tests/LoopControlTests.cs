@@ -225,9 +225,9 @@ namespace Tests
             Priv.Call(form, box + "_KeyPress", null, new KeyPressEventArgs('\r'));
         }
 
-        // ---- issue 6 ----
+        // ---- serial ports and loop modes ----
 
-        // Job 1: the last session comes back from the ini and both ports open with its settings; P1
+        // The last session comes back from the ini and both ports open with its settings; P1
         // disconnects again.
         [Fact]
         public void StartRestoresSessionAndConnectsBothPorts()
@@ -251,7 +251,7 @@ namespace Tests
             Assert.True(F<Button>("P1ConnectButton").Enabled);
         }
 
-        // Job 1, error path: a port that cannot be opened offers a retry; Yes tries again, No gives up
+        // Error path: a port that cannot be opened offers a retry; Yes tries again, No gives up
         // with the controls free.
         [Fact]
         public void FailedConnectOffersRetry()
@@ -270,7 +270,7 @@ namespace Tests
             Assert.Equal("Serialport P1 Connection Error, probably already used!", F<ToolStripStatusLabel>("StatusInfo").Text);
         }
 
-        // Job 1, error path: an ini with the wrong number of lines is offered to be replaced by a
+        // Error path: an ini with the wrong number of lines is offered to be replaced by a
         // default one of 90 lines.
         [Fact]
         public void CorruptIniIsReplacedByDefault()
@@ -285,7 +285,7 @@ namespace Tests
             Assert.Equal("1080", lines[WinX + 1]);
         }
 
-        // Job 2: Return sends the text with the chosen line end, received lines show with counters,
+        // Return sends the text with the chosen line end, received lines show with counters,
         // and the relay box copies each frame to the other port.
         [Fact]
         public void TerminalSendReceiveAndRelay()
@@ -313,9 +313,9 @@ namespace Tests
             Assert.Equal(new[] { "1", "2", "1", "2" }, new[] { "P1RXCommands", "P1TXCommands", "P2RXCommands", "P2TXCommands" }.Select(l => F<Label>(l).Text));
         }
 
-        // Job 3: in Baby-Loop mode the controller's FA; goes to the radio and the radio's answer comes
+        // In Baby-Loop mode the controller's FA; goes to the radio and the radio's answer comes
         // back only inside 6.6-29.8 MHz; Midi-Loop takes 3.5-14.5 MHz. The loop-mode click sets the
-        // ';' ending in code (W3).
+        // ';' ending in code.
         [Fact]
         public void BabyAndMidiLoopProxy()
         {
@@ -360,7 +360,7 @@ namespace Tests
             Assert.False(p2.WaitFor("FA", 300));
         }
 
-        // Job 3: + and - step 100 kHz inside the mode's range and send the FA set command to the radio
+        // + and - step 100 kHz inside the mode's range and send the FA set command to the radio
         // on release; held down they repeat.
         [Fact]
         public void HundredKilohertzButtonsSendToRadio()
@@ -383,7 +383,7 @@ namespace Tests
             Assert.True(p1.WaitFor("FA" + (int.Parse(sent.Substring(2, 9)) - 100000).ToString("d9") + ";"));
         }
 
-        // Job 4: a gap of more than 0.58 s between the controller's queries turns the label red; with
+        // A gap of more than 0.58 s between the controller's queries turns the label red; with
         // Show tuning the TuneForm opens until the queries come again.
         [Fact]
         public void TuningGapShowsRedLabelAndTuneForm()
@@ -430,7 +430,7 @@ namespace Tests
             Assert.True(LC.Gl.TuningActive);
         }
 
-        // Job 5: loop-frequency mode answers the controller's FA; with the chosen frequency, eleven
+        // Loop-frequency mode answers the controller's FA; with the chosen frequency, eleven
         // times after each change: band buttons, the P2 box, and the +2 kHz offset.
         [Fact]
         public void LoopFrequencyModeAnswersController()
@@ -460,7 +460,7 @@ namespace Tests
             Assert.True(p2.WaitFor("FA010138000;"));
         }
 
-        // Job 6: the bar opens, shows the main window's state, its band buttons set the loop, it is
+        // The bar opens, shows the main window's state, its band buttons set the loop, it is
         // dragged and its place is saved; Re-tune moves the loop up 0.5 % and back.
         [Fact]
         public void ButtonBarSetsLoopDragsAndRetunes()
@@ -495,7 +495,7 @@ namespace Tests
             Assert.Equal((200 - LC.Gl.BPosYOffset).ToString(), lines[BarY - 1]);
         }
 
-        // Job 6: Re-tune sets the loop 0.5 % above the band frequency, then back.
+        // Re-tune sets the loop 0.5 % above the band frequency, then back.
         [Fact]
         public void RetuneRocksLoopAndBack()
         {
@@ -514,7 +514,7 @@ namespace Tests
             Assert.True(p2.WaitFor("FA014105000;"));
         }
 
-        // Job 7: the status strip shows the clock and uptime; Exit closes the ports and saves the
+        // The status strip shows the clock and uptime; Exit closes the ports and saves the
         // ini, and a new start comes back with the same settings.
         [Fact]
         public void ExitSavesSettingsThatSurviveRestart()
@@ -540,8 +540,8 @@ namespace Tests
             Assert.True(F<SerialPort>("P1SerialPort").IsOpen);
         }
 
-        // Job 7: Restart frees the ports and starts the program anew; the new instance ignores the old
-        // one's close request (issue 15: it has no window yet), opens with the saved settings and later
+        // Restart frees the ports and starts the program anew; the new instance ignores the old
+        // one's close request (it has no window yet), opens with the saved settings and later
         // closes through its own closing.
         [Fact]
         public void RestartFreesPortsAndStartsNewInstance()
@@ -575,7 +575,7 @@ namespace Tests
             }
         }
 
-        // ---- issue 7 ----
+        // ---- WSJT-X UDP link ----
 
         LC.LoopControl StartUdp(WsjtPeer peer, Pty p2, Dictionary<int, string> more = null)
         {
@@ -586,7 +586,7 @@ namespace Tests
 
         WsjtPeer NewPeer() { var p = new WsjtPeer(WsjtPeer.FreePort()); owned.Add(p); return p; }
 
-        // Job 1: heartbeats give the ID label and the n/15 count; after 20 s without one the link
+        // Heartbeats give the ID label and the n/15 count; after 20 s without one the link
         // shows the loss, counts a restart and listens again.
         [Fact]
         public void HeartbeatKeepsLinkAndItsLossRestartsUdp()
@@ -610,7 +610,7 @@ namespace Tests
             Assert.True(Ui.Until(() => LC.Gl.SoftwareID == "JTDX", 3000));
         }
 
-        // Job 2: with Auto on, a status whose dial frequency moves to another band sets the loop there.
+        // With Auto on, a status whose dial frequency moves to another band sets the loop there.
         [Fact]
         public void AutoTuneFollowsDialFrequency()
         {
@@ -625,7 +625,7 @@ namespace Tests
             Assert.Equal("14074", LC.Gl.FTx20);
         }
 
-        // Job 3: Clear and Stop TX go to the sender as type 3 and type 8 with its id; Re-tune halts TX
+        // Clear and Stop TX go to the sender as type 3 and type 8 with its id; Re-tune halts TX
         // three times while Tx is enabled.
         [Fact]
         public void ClearStopAndRetuneHaltGoToSender()
@@ -652,7 +652,7 @@ namespace Tests
             for (int i = 0; i < 3; i++) Assert.Equal(8u, peer.Receive().Item1);
         }
 
-        // Job 4: the menu stops and starts UDP, restarts it, and the FT8/VarAC switch turns it off and on.
+        // The menu stops and starts UDP, restarts it, and the FT8/VarAC switch turns it off and on.
         [Fact]
         public void MenuAndModeSwitchStopAndStartUdp()
         {
@@ -682,7 +682,7 @@ namespace Tests
             Assert.True(Ui.Until(() => LC.Gl.SoftwareID == "JTDX", 3000));
         }
 
-        // Job 5: Set IP and Port moves the listener and the ini keeps the new address.
+        // Set IP and Port moves the listener and the ini keeps the new address.
         [Fact]
         public void SetIPAndPortMovesListenerAndIsSaved()
         {
@@ -703,7 +703,7 @@ namespace Tests
             Assert.True(Ui.Until(() => LC.Gl.SoftwareID == "WSJT-X", 3000));
         }
 
-        // Job 6: right click on 80 m starts the motor test (Midi-Loop open end first); another band
+        // Right click on 80 m starts the motor test (Midi-Loop open end first); another band
         // button ends it.
         [Fact]
         public void MotorTestRunsUntilAnotherBand()

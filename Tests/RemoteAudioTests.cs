@@ -100,7 +100,7 @@ namespace Tests
         }
 
         // A short ini brings the reset question; Yes writes the 14 default lines and loads them, the
-        // window's size within the form's own minimum (issue 16: Mono does not raise a form to it).
+        // window's size within the form's own minimum (Mono does not raise a form to it).
         [Fact]
         public void ShortIniAsksAndResetsToDefaults()
         {

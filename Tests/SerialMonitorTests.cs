@@ -46,7 +46,7 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
-        // Job 2 (issue 15): when the countdown ends the monitor starts SerialServer.exe, and its watch
+        // When the countdown ends the monitor starts SerialServer.exe, and its watch
         // then finds that server running.
         [Fact]
         public void CountdownStartsServerAndTheWatchFindsIt()

@@ -188,9 +188,9 @@ namespace Tests
                 .SetValue(watch, (long)(elapsed.TotalSeconds * Stopwatch.Frequency));
         }
 
-        // ---- issue 3 ----
+        // ---- setup window and bridge ----
 
-        // Job 1: the window lists the ports and the audio devices, shows the saved settings, and a
+        // The window lists the ports and the audio devices, shows the saved settings, and a
         // close without Connect saves them back unchanged.
         [Fact]
         public void WindowListsPortsAndDevicesAndKeepsSavedSettings()
@@ -215,7 +215,7 @@ namespace Tests
             Assert.Equal(lines.Skip(21), saved.Skip(21));
         }
 
-        // Job 1 rules: ports must lie in 49152-65535 and differ from each other; Connect is allowed
+        // Rules: ports must lie in 49152-65535 and differ from each other; Connect is allowed
         // only with valid fields that match the running connection.
         [Fact]
         public void FieldsAreValidatedBeforeConnect()
@@ -240,7 +240,7 @@ namespace Tests
             Assert.Equal(Color.Red, F<TextBox>("RemoteIPTextBox").ForeColor);
         }
 
-        // Job 1 error path: a short ini is reported and, when the user agrees, written anew with the
+        // Error path: a short ini is reported and, when the user agrees, written anew with the
         // defaults; a missing one likewise.
         [Fact]
         public void ShortOrMissingIniIsResetWhenAccepted()
@@ -260,7 +260,7 @@ namespace Tests
             Assert.False(File.Exists(ini));
         }
 
-        // Job 2: Connect opens the radio's port with the settings in the window and wakes the radio.
+        // Connect opens the radio's port with the settings in the window and wakes the radio.
         [Fact]
         public void ConnectOpensPortWithChosenSettingsAndWakesRadio()
         {
@@ -278,7 +278,7 @@ namespace Tests
             Assert.Equal("4800", File.ReadAllLines(ini)[2]);
         }
 
-        // Job 2 error path: a port that cannot be opened shows the restart countdown.
+        // Error path: a port that cannot be opened shows the restart countdown.
         [Fact]
         public void UnopenablePortEntersRestartMode()
         {
@@ -290,7 +290,7 @@ namespace Tests
             Assert.Matches(@"^Program restart in 0(5:00|4:59)$", F<Label>("RestartTime").Text);
         }
 
-        // Job 3: network CAT with the access code reaches the radio without the code; other messages
+        // Network CAT with the access code reaches the radio without the code; other messages
         // are dropped; TX1;/TX0; start and reset the transmit watchdog.
         [Theory]
         [InlineData(true)]
@@ -314,7 +314,7 @@ namespace Tests
             }
         }
 
-        // Job 4: each radio answer goes back to the client without its ';'; BY1/BY0 set and clear
+        // Each radio answer goes back to the client without its ';'; BY1/BY0 set and clear
         // the busy flag.
         [Theory]
         [InlineData(true)]
@@ -342,7 +342,7 @@ namespace Tests
             }
         }
 
-        // Job 4: answers that came from the radio in one burst all go back at its one serial event.
+        // Answers that came from the radio in one burst all go back at its one serial event.
         [Fact]
         public void RadioBurstGoesBackAtOneEvent()
         {
@@ -359,7 +359,7 @@ namespace Tests
             }
         }
 
-        // Job 5: while the radio is busy, each captured 15 ms buffer goes deflated to RemoteAudio's port.
+        // While the radio is busy, each captured 15 ms buffer goes deflated to RemoteAudio's port.
         [Fact]
         public void BusyRadioAudioGoesToRemoteAudioPort()
         {
@@ -388,7 +388,7 @@ namespace Tests
             }
         }
 
-        // Job 6: audio datagrams from the network are inflated and played; a 1-byte datagram sets the volume.
+        // Audio datagrams from the network are inflated and played; a 1-byte datagram sets the volume.
         [Fact]
         public void NetworkAudioIsPlayedAndVolumeByteSetsLevel()
         {
@@ -415,7 +415,7 @@ namespace Tests
             Assert.True(samples.Count(s => s == 0x1234) >= 20 * 660);
         }
 
-        // Job 7: the 500 ms status shows the heartbeat, stops audio after an hour without CAT, and
+        // The 500 ms status shows the heartbeat, stops audio after an hour without CAT, and
         // after an hour of transmitting sends MX0; TX0;.
         [Fact]
         public void StatusTickWatchesHeartbeatAndTransmitTime()
@@ -445,7 +445,7 @@ namespace Tests
             Assert.Matches(@" MX0;\n.* TX0;\n$", RadioLog());
         }
 
-        // Job 8: after Disconnect and Connect again, CAT still flows both ways (TCP frees its port).
+        // After Disconnect and Connect again, CAT still flows both ways (TCP frees its port).
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
@@ -466,7 +466,7 @@ namespace Tests
             }
         }
 
-        // Job 8: Shutdown leaves the radio in receive, closes the port and saves the ini.
+        // Shutdown leaves the radio in receive, closes the port and saves the ini.
         [Fact]
         public void ShutdownLeavesRadioInReceiveAndSavesIni()
         {
@@ -481,9 +481,9 @@ namespace Tests
             Assert.Equal("NewCode", File.ReadAllLines(ini)[0]);
         }
 
-        // ---- issue 15 ----
+        // ---- restart ----
 
-        // Job 1: Restart starts a new SerialServer, found by its name, and the old one's closing ends
+        // Restart starts a new SerialServer, found by its name, and the old one's closing ends
         // the SerialMonitor it started through that monitor's own closing; the new server starts a
         // monitor of its own, and its closing (Shutdown's Close, here a close request) ends it so.
         [Fact]
