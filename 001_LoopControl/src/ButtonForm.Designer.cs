@@ -378,8 +378,8 @@ namespace LoopControl
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Ready to move.";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InputForm_FormClosing);
-            this.LocationChanged += new System.EventHandler(this.VFOAForm_LocationChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ButtonForm_FormClosing);
+            this.LocationChanged += new System.EventHandler(this.ButtonForm_LocationChanged);
             this.BackPanel.ResumeLayout(false);
             this.BackPanel.PerformLayout();
             this.panel2.ResumeLayout(false);

@@ -60,7 +60,7 @@ namespace LoopControl
         /// never stored. Clearing Gl.ButtonFormLock happens on every close, including one requested
         /// through Gl.ButtonFormClose.
         /// </summary>
-        private void InputForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void ButtonForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (WindowState == FormWindowState.Normal)
             {
@@ -76,7 +76,7 @@ namespace LoopControl
         /// Keeps Gl.WindowXYWH row 1 in step with every move, dragging included, so the last normal
         /// position is kept even without a clean close.
         /// </summary>
-        private void VFOAForm_LocationChanged(object sender, EventArgs e)
+        private void ButtonForm_LocationChanged(object sender, EventArgs e)
         {
             if (WindowState == FormWindowState.Normal)
             {

@@ -142,7 +142,7 @@ namespace SerialMonitor
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SerialControl_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SerialMonitor_FormClosing);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.RestartPanel.ResumeLayout(false);

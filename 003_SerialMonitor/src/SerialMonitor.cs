@@ -32,7 +32,7 @@ namespace SerialMonitor
             this.Text = AppName + Version + Copyright;
         }
 
-        private void SerialControl_FormClosing(object sender, FormClosingEventArgs e)
+        private void SerialMonitor_FormClosing(object sender, FormClosingEventArgs e)
         {
             Program.InfoFormat("Serial Monitor Application Stopped.");
             Watch1.Stop();

@@ -1120,7 +1120,7 @@ namespace SerialServer {
 			this.Name = "SerialSetup";
 			this.ShowIcon = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SerialControl_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SerialSetup_FormClosing);
 			this.LocationChanged += new System.EventHandler(this.SearialSetup_LocationChanged);
 			this.groupBox4.ResumeLayout(false);
 			this.groupBox4.PerformLayout();

@@ -896,7 +896,7 @@ namespace SerialServer {
 		#endregion
 
 		#region When Exit button was pressed, close serial port and save current settings
-		private void SerialControl_FormClosing(object sender, FormClosingEventArgs e) {
+		private void SerialSetup_FormClosing(object sender, FormClosingEventArgs e) {
 			InIndex = InputComboBox.SelectedIndex;
 			OutIndex = OutputComboBox.SelectedIndex;
 			SerialPortName = COMPort_cmbBox.Text;
