@@ -184,14 +184,14 @@ namespace FenveTec
             ButtonUpDownTimer.Start();
             // The repeat tick maps this flag to UpButton_Click. Releasing the button also raises
             // Click, which adds one more step after the repeats.
-            WheelFreqDownButtonMouseDown = true;
+            WheelFreqUpButtonMouseDown = true;
         }
         //---------------------------------------------------------------------------------------------
         private void UpButton_MouseUp(object sender, MouseEventArgs e)
         {
             PauseLock = true;
             PauseChange = false;
-            WheelFreqDownButtonMouseDown = false;
+            WheelFreqUpButtonMouseDown = false;
             ButtonUpDownTimer.Stop();
             GetFreqTimer.Start();
         }
@@ -222,14 +222,14 @@ namespace FenveTec
             ButtonUpDownTimer.Interval = 330;
             ButtonUpDownTimer.Start();
             // The repeat tick maps this flag to DownButton_Click.
-            WheelFreqUpButtonMouseDown = true;
+            WheelFreqDownButtonMouseDown = true;
         }
         //---------------------------------------------------------------------------------------------
         private void DownButton_MouseUp(object sender, MouseEventArgs e)
         {
             PauseLock = true;
             PauseChange = false;
-            WheelFreqUpButtonMouseDown = false;
+            WheelFreqDownButtonMouseDown = false;
             ButtonUpDownTimer.Stop();
             GetFreqTimer.Start();
         }
@@ -238,8 +238,8 @@ namespace FenveTec
         private void FreqUpDownTimer_Tick(object sender, EventArgs e)
         {
             // Several flags can be set together, and each one set adds its own step on this tick.
-            if (WheelFreqDownButtonMouseDown) { UpButton_Click(null, null); }
-            if (WheelFreqUpButtonMouseDown) { DownButton_Click(null, null); }
+            if (WheelFreqUpButtonMouseDown) { UpButton_Click(null, null); }
+            if (WheelFreqDownButtonMouseDown) { DownButton_Click(null, null); }
             if (WheelSpeedUpButtonMouseDown) { SpeedUpButton_Click(null, null); }
             if (WheelSpeedDownButtonMouseDown) { SpeedDownButton_Click(null, null); }
         }

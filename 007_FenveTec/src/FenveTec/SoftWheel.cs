@@ -178,9 +178,8 @@ namespace FenveTec {
 			ButtonUpDownTimer.Interval = 330;  // Delay before updates start.
 			ButtonUpDownTimer.Start();
 
-			// FreqUpDownTimer_Tick pairs this flag with UpButton_Click, so the Up and Down flag
-			// names are crossed. Change both sides together.
-			Gl.WheelFreqDownButtonMouseDown = true;
+			// FreqUpDownTimer_Tick pairs this flag with UpButton_Click.
+			Gl.WheelFreqUpButtonMouseDown = true;
 			}
 
 
@@ -188,7 +187,7 @@ namespace FenveTec {
 			Gl.PauseLock = true;
 			Gl.PauseChange = false;
 
-			Gl.WheelFreqDownButtonMouseDown = false;
+			Gl.WheelFreqUpButtonMouseDown = false;
 			ButtonUpDownTimer.Stop();
 			}
 
@@ -218,7 +217,7 @@ namespace FenveTec {
 			ButtonUpDownTimer.Start();
 
 			// FreqUpDownTimer_Tick pairs this flag with DownButton_Click.
-			Gl.WheelFreqUpButtonMouseDown = true;
+			Gl.WheelFreqDownButtonMouseDown = true;
 			}
 
 
@@ -226,15 +225,15 @@ namespace FenveTec {
 			Gl.PauseLock = true;
 			Gl.PauseChange = false;
 
-			Gl.WheelFreqUpButtonMouseDown = false;
+			Gl.WheelFreqDownButtonMouseDown = false;
 			ButtonUpDownTimer.Stop();
 			}
 
 
 		private void FreqUpDownTimer_Tick (object sender, EventArgs e) {
 
-			if (Gl.WheelFreqDownButtonMouseDown == true) UpButton_Click(null, null);
-			if (Gl.WheelFreqUpButtonMouseDown == true) DownButton_Click(null, null);
+			if (Gl.WheelFreqUpButtonMouseDown == true) UpButton_Click(null, null);
+			if (Gl.WheelFreqDownButtonMouseDown == true) DownButton_Click(null, null);
 
 			if (Gl.WheelSpeedUpButtonMouseDown == true) SpeedUpButton_Click(null, null);
 			if (Gl.WheelSpeedDownButtonMouseDown == true) SpeedDownButton_Click(null, null);
