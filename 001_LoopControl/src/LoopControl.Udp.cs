@@ -125,12 +125,12 @@ namespace LoopControl
                     {
                         // Heartbeat: maximum schema, version, revision
                         GetUInt32(Buf);
-                        string Version = GetUtf8(Buf);
+                        string RemoteVersion = GetUtf8(Buf);
                         this.BeginInvoke(new EventHandler((object s, System.EventArgs a) =>
                         {
                             if (UDP1_Running == false) { return; }
                             Watch4.Restart();
-                            WhatSoftware = Id + " " + Version;
+                            WhatSoftware = Id + " " + RemoteVersion;
                             SetRemote(Id, From);
                         }));
                         break;

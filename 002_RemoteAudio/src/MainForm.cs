@@ -102,7 +102,7 @@ namespace RemoteAudio {
       public Socket Audio_Send_Socket;
       public IPAddress Audio_Send_IP;
       public IPEndPoint Audio_Send_EP;
-      public byte[] Audio_Send_Bytes;
+      public byte[] Audio_Listener_Bytes;
 
       public WaveIn RedirectWaveIn;
       public WaveOut RedirectWaveOut;
@@ -444,15 +444,15 @@ namespace RemoteAudio {
                   e.Cancel = true;
                   return;
                }
-               Audio_Send_Bytes = Audio_listener.Receive(ref Audio_listener_EP);
+               Audio_Listener_Bytes = Audio_listener.Receive(ref Audio_listener_EP);
                // Datagrams that arrive while no playback provider exists are read and dropped
                // without being counted.
                if (RedirectWaveOutProvider != null) {
-                  Audio_ReceivedCnt = Audio_ReceivedCnt + Audio_Send_Bytes.Length;
-                  Decompressed = new byte[Audio_Send_Bytes.Length];
+                  Audio_ReceivedCnt = Audio_ReceivedCnt + Audio_Listener_Bytes.Length;
+                  Decompressed = new byte[Audio_Listener_Bytes.Length];
                   // The cap is the playback buffer's whole capacity, so one datagram can never
                   // expand to more than the BufferedWaveProvider can hold.
-                  Decompressed = Decompress(Audio_Send_Bytes, RedirectWaveOutProvider.BufferLength);
+                  Decompressed = Decompress(Audio_Listener_Bytes, RedirectWaveOutProvider.BufferLength);
                   DecompressedCnt += Decompressed.Length;
                   RedirectWaveOutProvider.AddSamples(Decompressed, 0, Decompressed.Length);
                   // This is a running ratio over the whole session. Example: 400 received bytes
@@ -844,8 +844,8 @@ namespace RemoteAudio {
       /// </summary>
       public static byte[] Compress(byte[] data) {
          var compressedStream = new MemoryStream();
-         using (var zipStream = new DeflateStream(compressedStream, CompressionLevel.Optimal)) {
-            zipStream.Write(data, 0, data.Length);
+         using (var deflateStream = new DeflateStream(compressedStream, CompressionLevel.Optimal)) {
+            deflateStream.Write(data, 0, data.Length);
          }
          return compressedStream.ToArray();
       }
@@ -857,8 +857,8 @@ namespace RemoteAudio {
       public static byte[] Decompress(byte[] data) {
          var compressedStream = new MemoryStream(data);
          var resultStream = new MemoryStream();
-         using (var zipStream = new DeflateStream(compressedStream, CompressionMode.Decompress)) {
-            zipStream.CopyTo(resultStream);
+         using (var deflateStream = new DeflateStream(compressedStream, CompressionMode.Decompress)) {
+            deflateStream.CopyTo(resultStream);
          }
          return resultStream.ToArray();
       }
@@ -871,10 +871,10 @@ namespace RemoteAudio {
       private static byte[] Decompress(byte[] data, int maxLength) {
          var compressedStream = new MemoryStream(data);
          var resultStream = new MemoryStream();
-         using (var zipStream = new DeflateStream(compressedStream, CompressionMode.Decompress)) {
+         using (var deflateStream = new DeflateStream(compressedStream, CompressionMode.Decompress)) {
             byte[] chunk = new byte[4096];
             int read;
-            while ((read = zipStream.Read(chunk, 0, chunk.Length)) > 0) {
+            while ((read = deflateStream.Read(chunk, 0, chunk.Length)) > 0) {
                // The check runs before each write, so the result never grows past maxLength.
                // Example: with maxLength 10000, two 4096-byte chunks give 8192, and a third full
                // chunk would make 12288, so it throws instead.

@@ -73,7 +73,7 @@ namespace SerialServer {
 		#region Serial port properties
 		public static double ReceivedCnt = 0;
 		public static double TransmitCnt = 0;
-		public static int Loop = 0;
+		public static int FadeTickCnt = 0;
 		public static int RGBGreen = 200;
 		public static int SecondCnt = 0;
 		public static int MinuteCnt = 0;
@@ -137,7 +137,7 @@ namespace SerialServer {
 		public IPEndPoint Cat_UDP_listener_EP;
 		public Int32 Cat_UPD_listener_Port = 0;
 		public byte[] Cat_UDP_Recv_Bytes;
-		public string Cat_UDP_Conv_Bytes;
+		public string Cat_Recv_Text;
 
         public static int AudioDeviceIn = 0;
 		public static int AudioDeviceOut = 0;
@@ -1121,14 +1121,14 @@ namespace SerialServer {
 							Cat_TCP_listener_Stream.Read(Cat_TCP_listener_Buffer, 0, 64);
 							foreach(Byte BytesReceived in Cat_TCP_listener_Buffer) { if(BytesReceived != 0) { Cat_TCP_listener_RecvCnt++; } }
 
-							Cat_UDP_Conv_Bytes = Encoding.UTF8.GetString(Cat_TCP_listener_Buffer, 0, Cat_TCP_listener_RecvCnt);
+							Cat_Recv_Text = Encoding.UTF8.GetString(Cat_TCP_listener_Buffer, 0, Cat_TCP_listener_RecvCnt);
 							Cat_TCP_RX_BytesCnt += Cat_TCP_listener_RecvCnt;
 
-							if (Cat_UDP_Conv_Bytes.Length >= AcceptCode.Length) {
+							if (Cat_Recv_Text.Length >= AcceptCode.Length) {
 
-								if (AcceptCode.Equals(Cat_UDP_Conv_Bytes.Substring(0, AcceptCode.Length))) {
-									WriteToSerial(Cat_UDP_Conv_Bytes.Substring(AcceptCode.Length));
-									TXCheck = Cat_UDP_Conv_Bytes.Substring(AcceptCode.Length).ToUpper()??"";
+								if (AcceptCode.Equals(Cat_Recv_Text.Substring(0, AcceptCode.Length))) {
+									WriteToSerial(Cat_Recv_Text.Substring(AcceptCode.Length));
+									TXCheck = Cat_Recv_Text.Substring(AcceptCode.Length).ToUpper()??"";
 
 	                                if (TXCheck.Equals("TX1;") == true || TXCheck.Equals("MX1;") == true) {
 	                                    Watch2.Start();
@@ -1191,14 +1191,14 @@ namespace SerialServer {
 
 					#region Receive data from remote computer and decode it
 					Cat_UDP_Recv_Bytes = Cat_UDP_listener.Receive(ref Cat_UDP_listener_EP);
-					Cat_UDP_Conv_Bytes = Encoding.ASCII.GetString(Cat_UDP_Recv_Bytes, 0, Cat_UDP_Recv_Bytes.Length);
+					Cat_Recv_Text = Encoding.ASCII.GetString(Cat_UDP_Recv_Bytes, 0, Cat_UDP_Recv_Bytes.Length);
 					Cat_UDP_RX_BytesCnt += Cat_UDP_Recv_Bytes.Length;
 
-					if (Cat_UDP_Conv_Bytes.Length >= AcceptCode.Length) {
+					if (Cat_Recv_Text.Length >= AcceptCode.Length) {
 
-						if (AcceptCode.Equals(Cat_UDP_Conv_Bytes.Substring(0, AcceptCode.Length))) {
-							WriteToSerial(Cat_UDP_Conv_Bytes.Substring(AcceptCode.Length));
-                            TXCheck = Cat_UDP_Conv_Bytes.Substring(AcceptCode.Length).ToUpper() ?? "";
+						if (AcceptCode.Equals(Cat_Recv_Text.Substring(0, AcceptCode.Length))) {
+							WriteToSerial(Cat_Recv_Text.Substring(AcceptCode.Length));
+                            TXCheck = Cat_Recv_Text.Substring(AcceptCode.Length).ToUpper() ?? "";
 
                             if (TXCheck.Equals("TX1;") == true || TXCheck.Equals("MX1;") == true) {
                                 Watch2.Start();
@@ -1720,15 +1720,15 @@ namespace SerialServer {
 				HBFailed = false;
 				HartbeatLabel.BackColor = Color.FromArgb(255, RGBGreen, 000);
 				if(PastTime3.Ticks > 600000000) {
-					Loop++;
-						if(Loop >= 35) {
+					FadeTickCnt++;
+						if(FadeTickCnt >= 35) {
 						RGBGreen--;
 						if(RGBGreen < 1) { RGBGreen = 0; }
-						Loop = 0;
+						FadeTickCnt = 0;
 					}
 				}
 				else {
-					Loop = 0;
+					FadeTickCnt = 0;
 					RGBGreen = 200;
 					HartbeatLabel.BackColor = Color.GreenYellow;
 					if(HBReset == false) {

@@ -23,7 +23,7 @@ namespace FenveTec_Audio
         private bool IniFlag = true, Initdone = false, AudioShutdown = false;
         private int IniCount = 0, IniLines = 21;
         private string IniFile = "", IniTemp = "", Message = "", Caption = "", FoundFile = "", PosX = "", PosY = "", SizeX = "", SizeY = "";
-        private string InputDevA = "", InputDevB = "";
+        private string RedirectAInfo = "", RedirectBInfo = "";
 
         public string[] AudioChannel;
         public int AudioCount = 0;
@@ -1153,9 +1153,9 @@ namespace FenveTec_Audio
             // good.
             if (RemoteStartCnt > 99 && RemoteStart)
             {
-                using (Mutex Audio_mutex = new Mutex(false, "FenveTec_RemoteB"))
+                using (Mutex RemoteB_mutex = new Mutex(false, "FenveTec_RemoteB"))
                 {
-                    if (!Audio_mutex.WaitOne(0, false))
+                    if (!RemoteB_mutex.WaitOne(0, false))
                     {
                         InfoStatusLabel.Text = "FenveTec_RemoteB.exe was already running";
                         Program.InfoFormat(InfoStatusLabel.Text, Array.Empty<object>());
@@ -1166,9 +1166,9 @@ namespace FenveTec_Audio
                         return;
                     }
 
-                    using (Mutex Remote_mutex = new Mutex(false, "FenveTec_RemoteD"))
+                    using (Mutex RemoteD_mutex = new Mutex(false, "FenveTec_RemoteD"))
                     {
-                        if (!Remote_mutex.WaitOne(0, false))
+                        if (!RemoteD_mutex.WaitOne(0, false))
                         {
                             InfoStatusLabel.Text = "FenveTec_RemoteD.exe was already running";
                             Program.InfoFormat(InfoStatusLabel.Text, Array.Empty<object>());
@@ -1344,7 +1344,7 @@ namespace FenveTec_Audio
             RedirectWaveInA.BufferMilliseconds = 15;
             RedirectWaveInA.RecordingStopped += new EventHandler<StoppedEventArgs>(RedirectA_RecordingStopped);
             RedirectWaveInA.DataAvailable += RedirectA_DataAvailable;
-            InputDevA = "Redirect-RX Recording from device \"" + RedirectAInputComboBox.Text + "\" ";
+            RedirectAInfo = "Redirect-RX Recording from device \"" + RedirectAInputComboBox.Text + "\" ";
 
             RedirectWaveProviderA = new BufferedWaveProvider(RedirectWaveInA.WaveFormat);
             RedirectWaveOutA = new WaveOut();
@@ -1360,9 +1360,9 @@ namespace FenveTec_Audio
 
             RedirectWaveOutA.Play();
             RedirectWaveOutA.Volume = (float)TVB4 / 100;
-            InputDevA = InputDevA + "to RX PlayBack on device \"" + RedirectAOutputComboBox.Text + "\".";
-            Program.InfoFormat(InputDevA, Array.Empty<object>());
-            InfoBox.AppendText(InputDevA + "\r\n");
+            RedirectAInfo = RedirectAInfo + "to RX PlayBack on device \"" + RedirectAOutputComboBox.Text + "\".";
+            Program.InfoFormat(RedirectAInfo, Array.Empty<object>());
+            InfoBox.AppendText(RedirectAInfo + "\r\n");
         }
 
         /// <summary>
@@ -1449,7 +1449,7 @@ namespace FenveTec_Audio
             RedirectWaveInB.BufferMilliseconds = 15;
             RedirectWaveInB.RecordingStopped += new EventHandler<StoppedEventArgs>(RedirectB_RecordingStopped);
             RedirectWaveInB.DataAvailable += RedirectB_DataAvailable;
-            InputDevB = "Redirect-TX Recording from device \"" + RedirectBInputComboBox.Text + "\" ";
+            RedirectBInfo = "Redirect-TX Recording from device \"" + RedirectBInputComboBox.Text + "\" ";
 
             RedirectWaveProviderB = new BufferedWaveProvider(RedirectWaveInB.WaveFormat);
             RedirectWaveOutB = new WaveOut();
@@ -1463,9 +1463,9 @@ namespace FenveTec_Audio
 
             RedirectWaveOutB.Play();
             RedirectWaveOutB.Volume = (float)TVB6 / 100;
-            InputDevB = InputDevB + "to TX PlayBack on device \"" + RedirectBOutputComboBox.Text + "\".";
-            Program.InfoFormat(InputDevB, Array.Empty<object>());
-            InfoBox.AppendText(InputDevB + "\r\n");
+            RedirectBInfo = RedirectBInfo + "to TX PlayBack on device \"" + RedirectBOutputComboBox.Text + "\".";
+            Program.InfoFormat(RedirectBInfo, Array.Empty<object>());
+            InfoBox.AppendText(RedirectBInfo + "\r\n");
         }
 
         private void RedirectBStopButton_Click(object sender, EventArgs e)
@@ -1875,42 +1875,42 @@ namespace FenveTec_Audio
         {
             try
             {
-                using (var Mux1 = new SharedArray<int>("AudioArray", 1000))
+                using (var AudioArray = new SharedArray<int>("AudioArray", 1000))
                 {
                     if (MOX_On_Off)
-                        Mux1[0] = 1;
+                        AudioArray[0] = 1;
                     else
-                        Mux1[0] = 0;
+                        AudioArray[0] = 0;
 
                     if (BKIN_On_Off)
-                        Mux1[1] = 1;
+                        AudioArray[1] = 1;
                     else
-                        Mux1[1] = 0;
+                        AudioArray[1] = 0;
 
                     if (VOX_On_Off)
-                        Mux1[2] = 1;
+                        AudioArray[2] = 1;
                     else
-                        Mux1[2] = 0;
+                        AudioArray[2] = 0;
 
                     if (REMAUD_On_Off)
-                        Mux1[3] = 1;
+                        AudioArray[3] = 1;
                     else
-                        Mux1[3] = 0;
+                        AudioArray[3] = 0;
 
                     // The path is copied only when its length is under 900, so the last slot used
                     // is at most 10 + 899 = 909, inside the 1000-slot array. Slot 8 always carries
                     // the length, even when the characters are not copied. Example: "C:\A.exe" has
                     // length 8, so slots 10–17 receive 67, 58, 92, 65, 46, 101, 120, 101.
-                    Mux1[8] = Application.ExecutablePath.Length;
+                    AudioArray[8] = Application.ExecutablePath.Length;
 
-                    if (Mux1[8] < 900)
+                    if (AudioArray[8] < 900)
                     {
-                        for (int a = 0; a < Mux1[8]; a++)
+                        for (int a = 0; a < AudioArray[8]; a++)
                         {
                             // Encoding.ASCII turns any character above 127 into '?' (63), so a
                             // path with such characters arrives changed.
                             byte[] asciiBytes = System.Text.Encoding.ASCII.GetBytes(Application.ExecutablePath.Substring(a, 1));
-                            Mux1[a + 10] = asciiBytes[0];
+                            AudioArray[a + 10] = asciiBytes[0];
                         }
                     }
 
@@ -1918,10 +1918,10 @@ namespace FenveTec_Audio
                     // every 5 ms, at most 20 times (about 100 ms on the UI thread), for the other
                     // side to change the flag. If the flag is still 9 after the 20th poll, the
                     // write is counted in IPCFail and is not repeated.
-                    Mux1[9] = 9;
+                    AudioArray[9] = 9;
 
                     IPCWriteCount = 0;
-                    while (Mux1[9] == 9 && IPCWriteCount < 20)
+                    while (AudioArray[9] == 9 && IPCWriteCount < 20)
                     {
                         Thread.Sleep(5);
                         IPCWriteCount++;

@@ -54,29 +54,29 @@ namespace FenveTec
             // InvalidCastException here.
             for (int idx = 0; idx < P1.Controls.Count; idx++)
             {
-                Button ButtonName = (Button)P1.Controls[idx];
+                Button BandButton = (Button)P1.Controls[idx];
                 // Names must be "B" plus two digits. "B07" parses to 7, which picks row 7, column
                 // 1 of BandSelect6D as the label. A name shorter than three characters throws
                 // ArgumentOutOfRangeException, which is not caught.
-                if (ButtonName.Name.Substring(0, 1).Equals("B"))
+                if (BandButton.Name.Substring(0, 1).Equals("B"))
                 {
                     try
                     {
                         // Pos0 is overwritten for each button. It ends holding the last button's
                         // index, which is 8 in the current P1 add order.
-                        AppGlobals.Pos0 = int.Parse(ButtonName.Name.Substring(1, 2));
-                        ButtonName.Text = AppGlobals.BandSelect6D[AppGlobals.Pos0, 1];
+                        AppGlobals.Pos0 = int.Parse(BandButton.Name.Substring(1, 2));
+                        BandButton.Text = AppGlobals.BandSelect6D[AppGlobals.Pos0, 1];
                         // Only the current band gets the green 3 px border. Every other button is
                         // reset to white, 1 px.
                         if (AppGlobals.Pos0 == AppGlobals.CurBandIndex)
                         {
-                            ButtonName.FlatAppearance.BorderColor = Color.Green;
-                            ButtonName.FlatAppearance.BorderSize = 3;
+                            BandButton.FlatAppearance.BorderColor = Color.Green;
+                            BandButton.FlatAppearance.BorderSize = 3;
                         }
                         else
                         {
-                            ButtonName.FlatAppearance.BorderColor = Color.White;
-                            ButtonName.FlatAppearance.BorderSize = 1; ;
+                            BandButton.FlatAppearance.BorderColor = Color.White;
+                            BandButton.FlatAppearance.BorderSize = 1; ;
                         }
                     }
                     catch (FormatException)

@@ -424,8 +424,8 @@ namespace FenveTec
             {
                 // Every control in P1 must be a Button. Anything else throws InvalidCastException
                 // here, and nothing catches it.
-                Button C2 = (Button)P1.Controls[i];
-                if (C2.Name.Substring(0, 1).Equals("B"))
+                Button ToneButton = (Button)P1.Controls[i];
+                if (ToneButton.Name.Substring(0, 1).Equals("B"))
                 {
                     try
                     {
@@ -433,21 +433,21 @@ namespace FenveTec
                         // 7. A name shorter than three characters throws
                         // ArgumentOutOfRangeException, which is not caught. Pos0 is a shared
                         // global and keeps the last parsed value after this loop.
-                        AppGlobals.Pos0 = int.Parse(C2.Name.Substring(1, 2));
+                        AppGlobals.Pos0 = int.Parse(ToneButton.Name.Substring(1, 2));
                         {
                             // The caption comes from column 1 of CtcssTable with " Hz" appended.
-                            C2.Text = AppGlobals.CtcssTable[AppGlobals.Pos0, 1] + " Hz";
+                            ToneButton.Text = AppGlobals.CtcssTable[AppGlobals.Pos0, 1] + " Hz";
                             // Every other button is reset to a white 1-pixel border. This clears a
                             // green highlight left by an earlier selection.
                             if (AppGlobals.Pos0 == AppGlobals.CurCTCSSIndex)
                             {
-                                C2.FlatAppearance.BorderColor = Color.Green;
-                                C2.FlatAppearance.BorderSize = 3;
+                                ToneButton.FlatAppearance.BorderColor = Color.Green;
+                                ToneButton.FlatAppearance.BorderSize = 3;
                             }
                             else
                             {
-                                C2.FlatAppearance.BorderColor = Color.White;
-                                C2.FlatAppearance.BorderSize = 1;
+                                ToneButton.FlatAppearance.BorderColor = Color.White;
+                                ToneButton.FlatAppearance.BorderSize = 1;
                             }
                         }
                     }

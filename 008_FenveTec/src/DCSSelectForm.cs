@@ -605,31 +605,31 @@ namespace FenveTec
             {
                 // Every control in P1 is cast to Button, so P1 must hold only buttons; any other
                 // control there throws InvalidCastException, which nothing here catches.
-                Button B1 = (Button)P1.Controls[indx];
+                Button CodeButton = (Button)P1.Controls[indx];
                 // SpareButton fails this test and is skipped. A name starting with B must be at
                 // least four characters long, or Substring(1, 3) throws.
-                if (B1.Name.Substring(0, 1).Equals("B"))
+                if (CodeButton.Name.Substring(0, 1).Equals("B"))
                 {
                     try
                     {
                         // The three digits after the B are the DcsTable row: B007 gives 7 and B103
                         // gives 103. Pos0 is shared state and is left holding the last button's
                         // index.
-                        AppGlobals.Pos0 = int.Parse(B1.Name.Substring(1, 3));
+                        AppGlobals.Pos0 = int.Parse(CodeButton.Name.Substring(1, 3));
                         // DcsTable needs rows 0 to 103; a row out of range throws
                         // IndexOutOfRangeException, which is not caught here.
-                        B1.Text = AppGlobals.DcsTable[AppGlobals.Pos0, 1];    // Set button text
+                        CodeButton.Text = AppGlobals.DcsTable[AppGlobals.Pos0, 1];    // Set button text
                         // A CurDCSIndex outside 0 to 103, such as the cancel value 104, highlights
                         // no button.
                         if (AppGlobals.Pos0 == AppGlobals.CurDCSIndex)
                         {
-                            B1.FlatAppearance.BorderColor = Color.Green;
-                            B1.FlatAppearance.BorderSize = 3;
+                            CodeButton.FlatAppearance.BorderColor = Color.Green;
+                            CodeButton.FlatAppearance.BorderSize = 3;
                         }
                         else
                         {
-                            B1.FlatAppearance.BorderColor = Color.White;
-                            B1.FlatAppearance.BorderSize = 1;
+                            CodeButton.FlatAppearance.BorderColor = Color.White;
+                            CodeButton.FlatAppearance.BorderSize = 1;
                         }
                     }
                     catch (System.FormatException)

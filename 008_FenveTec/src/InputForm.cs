@@ -22,7 +22,7 @@ namespace FenveTec
         /// </summary>
         private bool NotAccept = true;
 
-        private int TTN;
+        private int ParsedValue;
 
         private string OriginalInput;
 
@@ -75,20 +75,20 @@ namespace FenveTec
 
         private void Accept_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(T1.Text, out TTN))
+            if (!int.TryParse(T1.Text, out ParsedValue))
                 return;
             AppGlobals.T1 = T1.Text;
             // Accept is enabled only at length DT, and int.Parse accepts a leading + or -, so
             // "+12" gives 12.
-            TTN = int.Parse(T1.Text);
-            if (TTN < AppGlobals.T1Min)
+            ParsedValue = int.Parse(T1.Text);
+            if (ParsedValue < AppGlobals.T1Min)
             {
                 AppGlobals.T1 = AppGlobals.T1Min.ToString();
             }
             // Above the maximum, a typed plus sign is kept: with T1Max 50, "+75" becomes "+50" and
             // "75" becomes "50". A value below the minimum gets T1Min's own ToString form, so only
             // a negative minimum carries a sign.
-            if (TTN > AppGlobals.T1Max)
+            if (ParsedValue > AppGlobals.T1Max)
             {
                 if ((T1.Text.Substring(0, 1).Equals("+")))
                 {
@@ -139,8 +139,8 @@ namespace FenveTec
             {
                 if (T1.Text[0] >= '0' && T1.Text[0] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(0, 1));
-                    if (TTN >= AppGlobals.D1L & TTN <= AppGlobals.D1H)
+                    ParsedValue = int.Parse(T1.Text.Substring(0, 1));
+                    if (ParsedValue >= AppGlobals.D1L & ParsedValue <= AppGlobals.D1H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(0, 1);
                     }
@@ -160,8 +160,8 @@ namespace FenveTec
                 // out-of-range digit.
                 if (T1.Text[1] >= '0' && T1.Text[1] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(1, 1));
-                    if (TTN >= AppGlobals.D2L & TTN <= AppGlobals.D2H)
+                    ParsedValue = int.Parse(T1.Text.Substring(1, 1));
+                    if (ParsedValue >= AppGlobals.D2L & ParsedValue <= AppGlobals.D2H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(1, 1);
                     }
@@ -183,8 +183,8 @@ namespace FenveTec
             {
                 if (T1.Text[2] >= '0' && T1.Text[2] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(2, 1));
-                    if (TTN >= AppGlobals.D3L & TTN <= AppGlobals.D3H)
+                    ParsedValue = int.Parse(T1.Text.Substring(2, 1));
+                    if (ParsedValue >= AppGlobals.D3L & ParsedValue <= AppGlobals.D3H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(2, 1);
                     }
@@ -204,8 +204,8 @@ namespace FenveTec
             {
                 if (T1.Text[3] >= '0' && T1.Text[3] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(3, 1));
-                    if (TTN >= AppGlobals.D4L & TTN <= AppGlobals.D4H)
+                    ParsedValue = int.Parse(T1.Text.Substring(3, 1));
+                    if (ParsedValue >= AppGlobals.D4L & ParsedValue <= AppGlobals.D4H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(3, 1);
                     }
@@ -225,8 +225,8 @@ namespace FenveTec
             {
                 if (T1.Text[4] >= '0' && T1.Text[4] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(4, 1));
-                    if (TTN >= AppGlobals.D5L & TTN <= AppGlobals.D5H)
+                    ParsedValue = int.Parse(T1.Text.Substring(4, 1));
+                    if (ParsedValue >= AppGlobals.D5L & ParsedValue <= AppGlobals.D5H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(4, 1);
                     }
@@ -246,8 +246,8 @@ namespace FenveTec
             {
                 if (T1.Text[5] >= '0' && T1.Text[5] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(5, 1));
-                    if (TTN >= AppGlobals.D6L & TTN <= AppGlobals.D6H)
+                    ParsedValue = int.Parse(T1.Text.Substring(5, 1));
+                    if (ParsedValue >= AppGlobals.D6L & ParsedValue <= AppGlobals.D6H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(5, 1);
                     }
@@ -267,8 +267,8 @@ namespace FenveTec
             {
                 if (T1.Text[6] >= '0' && T1.Text[6] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(6, 1));
-                    if (TTN >= AppGlobals.D7L & TTN <= AppGlobals.D7H)
+                    ParsedValue = int.Parse(T1.Text.Substring(6, 1));
+                    if (ParsedValue >= AppGlobals.D7L & ParsedValue <= AppGlobals.D7H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(6, 1);
                     }
@@ -288,8 +288,8 @@ namespace FenveTec
             {
                 if (T1.Text[7] >= '0' && T1.Text[7] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(7, 1));
-                    if (TTN >= AppGlobals.D8L & TTN <= AppGlobals.D8H)
+                    ParsedValue = int.Parse(T1.Text.Substring(7, 1));
+                    if (ParsedValue >= AppGlobals.D8L & ParsedValue <= AppGlobals.D8H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(7, 1);
                     }
@@ -309,8 +309,8 @@ namespace FenveTec
             {
                 if (T1.Text[8] >= '0' && T1.Text[8] <= '9')
                 {
-                    TTN = int.Parse(T1.Text.Substring(8, 1));
-                    if (TTN >= AppGlobals.D9L & TTN <= AppGlobals.D9H)
+                    ParsedValue = int.Parse(T1.Text.Substring(8, 1));
+                    if (ParsedValue >= AppGlobals.D9L & ParsedValue <= AppGlobals.D9H)
                     {
                         AppGlobals.T1 = T1.Text.Substring(8, 1);
                     }

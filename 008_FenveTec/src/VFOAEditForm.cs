@@ -23,7 +23,7 @@ namespace FenveTec
             }
         }
 
-        private int L1Freq;          // For cursor position
+        private int DigitClick;      // The digit clicked, and up or down
         private int L1Prev;
         private string L1Text = "000000000";
         private bool BandFit;        // In a valid frequency range for Daltezo Radio
@@ -38,7 +38,7 @@ namespace FenveTec
             toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
             AppGlobals.FrequencyAEdit = L1Prev;
             DrawFrequency();
-            L1_BandWitdh();
+            CheckBandFit();
             // The Set button gets the initial focus.
             ActiveControl = SaveButton;
         }
@@ -121,7 +121,7 @@ namespace FenveTec
                 toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
                 AppGlobals.FrequencyAEdit = L1Prev;
                 DrawFrequency();
-                L1_BandWitdh();
+                CheckBandFit();
             }
             // VFOAEditClose lets the rest of the program close this window. The flag is only read
             // here.
@@ -180,11 +180,11 @@ namespace FenveTec
         // Adjust and draw frequency
         private void Validate_Frequency()
         {
-            // L1Freq 1 to 9 raises the digit shown in P1 to P9 by one, adding 100000000 down to 1
+            // DigitClick 1 to 9 raises the digit shown in P1 to P9 by one, adding 100000000 down to 1
             // Hz; 10 to 18 lowers the same digit. Values outside 1 to 18 change nothing but still
             // clamp, recolour and redraw. A step carries or borrows across digits instead of
             // wrapping one digit: 14599999 plus 1 (P9 upper half) gives 14600000.
-            switch (L1Freq)
+            switch (DigitClick)
             {
                 case 1:
                     AppGlobals.FrequencyAEdit += 100000000;
@@ -273,7 +273,7 @@ namespace FenveTec
             }
             else
             {
-                L1_BandWitdh();
+                CheckBandFit();
             }
 
             DrawFrequency();
@@ -284,7 +284,7 @@ namespace FenveTec
         /// whose columns 3 and 4 hold the lower and upper band edge in Hz as text. int.Parse throws
         /// if an edge is not a whole number.
         /// </summary>
-        private void L1_BandWitdh()
+        private void CheckBandFit()
         {
             BandFit = false;
             for (int T0 = 0; T0 < 16; T0++)
@@ -395,7 +395,7 @@ namespace FenveTec
             L1Text = AppGlobals.FrequencyAEdit.ToString("D9");
             toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
             DrawFrequency();
-            L1_BandWitdh();
+            CheckBandFit();
         }
 
         // Reset Manual frequency values and displayed values
@@ -407,7 +407,7 @@ namespace FenveTec
             L1Text = AppGlobals.FrequencyAEdit.ToString("D9");
             toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
             DrawFrequency();
-            L1_BandWitdh();
+            CheckBandFit();
         }
 
         // Find charcatercursor position for descipion digits
@@ -418,11 +418,11 @@ namespace FenveTec
             // 146500000.
             if (e.Y < 70)
             {
-                L1Freq = 1;
+                DigitClick = 1;
             }
             else
             {
-                L1Freq = 10;
+                DigitClick = 10;
             }
             Validate_Frequency();
         }
@@ -431,11 +431,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 2;
+                DigitClick = 2;
             }
             else
             {
-                L1Freq = 11;
+                DigitClick = 11;
             }
             Validate_Frequency();
         }
@@ -444,11 +444,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 3;
+                DigitClick = 3;
             }
             else
             {
-                L1Freq = 12;
+                DigitClick = 12;
             }
             Validate_Frequency();
         }
@@ -457,11 +457,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 4;
+                DigitClick = 4;
             }
             else
             {
-                L1Freq = 13;
+                DigitClick = 13;
             }
             Validate_Frequency();
         }
@@ -470,11 +470,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 5;
+                DigitClick = 5;
             }
             else
             {
-                L1Freq = 14;
+                DigitClick = 14;
             }
             Validate_Frequency();
         }
@@ -483,11 +483,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 6;
+                DigitClick = 6;
             }
             else
             {
-                L1Freq = 15;
+                DigitClick = 15;
             }
             Validate_Frequency();
         }
@@ -496,11 +496,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 7;
+                DigitClick = 7;
             }
             else
             {
-                L1Freq = 16;
+                DigitClick = 16;
             }
             Validate_Frequency();
         }
@@ -509,11 +509,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 8;
+                DigitClick = 8;
             }
             else
             {
-                L1Freq = 17;
+                DigitClick = 17;
             }
             Validate_Frequency();
         }
@@ -522,11 +522,11 @@ namespace FenveTec
         {
             if (e.Y < 70)
             {
-                L1Freq = 9;
+                DigitClick = 9;
             }
             else
             {
-                L1Freq = 18;
+                DigitClick = 18;
             }
             Validate_Frequency();
         }

@@ -13,7 +13,7 @@ namespace FenveTec {
     /// </summary>
     public class VFOBEditForm : Form {
         //Variable Declarations
-        private int L1Freq;
+        private int DigitClick;
         private int L1Prev;
 
         private bool BandFit;
@@ -56,7 +56,7 @@ namespace FenveTec {
 
             DrawFrequency();
 
-            L1_BandWitdh();
+            CheckBandFit();
 
             ActiveControl = SaveButton;
         }
@@ -137,7 +137,7 @@ namespace FenveTec {
 
                 DrawFrequency();
 
-                L1_BandWitdh();
+                CheckBandFit();
             }
 
             // VFOBEditClose lets other code close this window, within one timer tick.
@@ -198,7 +198,7 @@ namespace FenveTec {
             // Codes 1 to 9 add and codes 10 to 18 subtract 10^(9 - n) for digit n, counted from
             // the left. There is no carry limit per digit, so 9 plus 1 on one digit rolls into the
             // next.
-            switch (L1Freq) {
+            switch (DigitClick) {
                 case 1:
                     FrequencyBEdit += 100000000; //100 MHz
                     break;
@@ -299,13 +299,13 @@ namespace FenveTec {
 
                 Text = "VFO-B Editor window  -  This frequency cannot be set!";
             } else {
-                L1_BandWitdh();
+                CheckBandFit();
             }
 
             DrawFrequency();
         }//Validate_Frequency
 
-        private void L1_BandWitdh() {//Validate the band width.
+        private void CheckBandFit() {//Validate the band width.
             BandFit = false;
             // Scans the first 16 rows of BandSelect6D, with columns 3 and 4 as the inclusive low
             // and high limits in Hz; int.Parse throws if a cell is not a whole number. A match in
@@ -349,7 +349,7 @@ namespace FenveTec {
                 Console.WriteLine(DateTime.Now.ToString() + " Drawing.");
             }
             BandBFit = BandFit;
-        }//L1_BandWitdh
+        }//CheckBandFit
 
         private void SaveButton_Click(object sender, EventArgs e) {//Save the frequency.
             // L1Prev is not updated here. The next timer tick sees FrequencyB differ from L1Prev
@@ -364,7 +364,7 @@ namespace FenveTec {
 
             DrawFrequency();
 
-            L1_BandWitdh();
+            CheckBandFit();
         }//SaveButton_Click
 
         private void ResetButton_Click(object sender, EventArgs e) {//Set the frequency back to its original value when this window was opened or saved.
@@ -376,88 +376,88 @@ namespace FenveTec {
 
             DrawFrequency();
 
-            L1_BandWitdh();
+            CheckBandFit();
         }//ResetButton_Click
 
         private void P1_MouseClick(object sender, MouseEventArgs e) {
             // The digit boxes are 140 pixels high, so the top half raises the digit and the bottom
             // half lowers it.
             if (e.Y < 70) {
-                L1Freq = 1;//100 MHz
+                DigitClick = 1;//100 MHz
             } else {
-                L1Freq = 10;//100 MHz
+                DigitClick = 10;//100 MHz
             }
             Validate_Frequency();
         }//P1_MouseClick
 
         private void P2_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 2;//10 MHz
+                DigitClick = 2;//10 MHz
             } else {
-                L1Freq = 11;//10 MHz
+                DigitClick = 11;//10 MHz
             }
             Validate_Frequency();
         }//P2_MouseClick
 
         private void P3_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 3;//1 MHz
+                DigitClick = 3;//1 MHz
             } else {
-                L1Freq = 12;//1 MHz
+                DigitClick = 12;//1 MHz
             }
             Validate_Frequency();
         }//P3_MouseClick
 
         private void P4_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 4;//100 KHz
+                DigitClick = 4;//100 KHz
             } else {
-                L1Freq = 13;//100 KHz
+                DigitClick = 13;//100 KHz
             }
             Validate_Frequency();
         }//P4_MouseClick
 
         private void P5_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 5;//10 KHz
+                DigitClick = 5;//10 KHz
             } else {
-                L1Freq = 14;//10 KHz
+                DigitClick = 14;//10 KHz
             }
             Validate_Frequency();
         }//P5_MouseClick
 
         private void P6_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 6;//1 KHz
+                DigitClick = 6;//1 KHz
             } else {
-                L1Freq = 15;//1 KHz
+                DigitClick = 15;//1 KHz
             }
             Validate_Frequency();
         }//P6_MouseClick
 
         private void P7_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 7;//100 Hz
+                DigitClick = 7;//100 Hz
             } else {
-                L1Freq = 16;//100 Hz
+                DigitClick = 16;//100 Hz
             }
             Validate_Frequency();
         }//P7_MouseClick
 
         private void P8_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 8;//10 Hz
+                DigitClick = 8;//10 Hz
             } else {
-                L1Freq = 17;//10 Hz
+                DigitClick = 17;//10 Hz
             }
             Validate_Frequency();
         }//P8_MouseClick
 
         private void P9_MouseClick(object sender, MouseEventArgs e) {
             if (e.Y < 70) {
-                L1Freq = 9;//1 Hz
+                DigitClick = 9;//1 Hz
             } else {
-                L1Freq = 18;//1 Hz
+                DigitClick = 18;//1 Hz
             }
             Validate_Frequency();
         }//P9_MouseClick

@@ -8,7 +8,7 @@ namespace FenveTec
   {
   #region Variables
     string L1Text = "000000000";
-    int  L1Freq, L1Prev;
+    int  DigitClick, L1Prev;
     bool BandFit;
     #endregion
 
@@ -24,7 +24,7 @@ namespace FenveTec
       FenveTec_Remote.Gl.FrequencyAEdit = L1Prev;
 
       DrawFrequency();
-      L1_BandWitdh();
+      CheckBandFit();
       ActiveControl = SaveButton;
     }
     private void VFOAEditForm_FormClosing(object sender, FormClosingEventArgs e) {
@@ -92,7 +92,7 @@ namespace FenveTec
         FenveTec_Remote.Gl.FrequencyAEdit = L1Prev;
 
         DrawFrequency();
-        L1_BandWitdh();
+        CheckBandFit();
       }
       // Another part of the program closes this window by setting VFOAEditClose.
       if (FenveTec_Remote.Gl.VFOAEditClose) {
@@ -145,12 +145,12 @@ namespace FenveTec
     }
 
     /// <summary>
-    /// Applies one click to FrequencyAEdit. L1Freq 1..9 adds 100,000,000 down to 1 for digits
+    /// Applies one click to FrequencyAEdit. DigitClick 1..9 adds 100,000,000 down to 1 for digits
     /// P1..P9, and 10..18 subtracts the same steps. Any other value leaves the frequency unchanged
     /// but still clamps, colours and redraws.
     /// </summary>
     void Validate_Frequency() {
-      switch(L1Freq) {
+      switch(DigitClick) {
         case 1:
           FenveTec_Remote.Gl.FrequencyAEdit +=  100000000;
           break;
@@ -217,14 +217,14 @@ namespace FenveTec
       L1Text = FenveTec_Remote.Gl.FrequencyAEdit.ToString("D9");
 
       // 56,000,000..117,999,999 and 164,000,000..419,999,999 are shown red with Set disabled. Only
-      // L1_BandWitdh enables Set again.
+      // CheckBandFit enables Set again.
       if((FenveTec_Remote.Gl.FrequencyAEdit > 55999999 && FenveTec_Remote.Gl.FrequencyAEdit < 118000000) ||
          (FenveTec_Remote.Gl.FrequencyAEdit > 163999999 && FenveTec_Remote.Gl.FrequencyAEdit < 420000000)) {
         panel1.BackColor= System.Drawing.Color.FromArgb(240,000,000);
         SaveButton.Enabled = false;
         this.Text = "VFO-A Editor window  -  This frequency cannot be set!";
       } else {
-        L1_BandWitdh();
+        CheckBandFit();
       }
       DrawFrequency();
     }
@@ -234,7 +234,7 @@ namespace FenveTec
     /// of those cells must hold an integer string, or int.Parse throws. BandLow and BandHigh are
     /// left holding the last row examined.
     /// </summary>
-    void L1_BandWitdh() {
+    void CheckBandFit() {
       BandFit = false;
       for(int L1 = 0; L1 < 16; L1++) {
         FenveTec_Remote.Gl.BandLow  = int.Parse(FenveTec_Remote.Gl.BandSelect6D[L1, 3]);
@@ -286,7 +286,7 @@ namespace FenveTec
       L1Text = FenveTec_Remote.Gl.FrequencyAEdit.ToString("D9");
       toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
       DrawFrequency();
-      L1_BandWitdh();
+      CheckBandFit();
     }
     private void ResetButton_Click(object sender, EventArgs e) {
       // Restores the baseline taken at opening, at the last save, or at the last outside frequency
@@ -295,53 +295,53 @@ namespace FenveTec
       L1Text = FenveTec_Remote.Gl.FrequencyAEdit.ToString("D9");
       toolTip.SetToolTip(ResetButton, "Reset the frequency to " + L1Text + " Hz.\r\nCollected when this window was opened or saved.");
       DrawFrequency();
-      L1_BandWitdh();
+      CheckBandFit();
     }
 
     private void P1_MouseClick(object sender, MouseEventArgs e) {
       // The digit boxes are 140 pixels high, so Y below 70 is the upper half (step up) and the
       // rest is the lower half (step down).
-      if(e.Y < 70) { L1Freq =  1; } else { L1Freq = 10; }
+      if(e.Y < 70) { DigitClick =  1; } else { DigitClick = 10; }
       Validate_Frequency();
     }
 
     private void P2_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  2; } else { L1Freq = 11; }
+      if(e.Y < 70) { DigitClick =  2; } else { DigitClick = 11; }
       Validate_Frequency();
     }
 
     private void P3_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  3; } else { L1Freq = 12; }
+      if(e.Y < 70) { DigitClick =  3; } else { DigitClick = 12; }
       Validate_Frequency();
     }
 
     private void P4_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  4; } else { L1Freq = 13; }
+      if(e.Y < 70) { DigitClick =  4; } else { DigitClick = 13; }
       Validate_Frequency();
     }
 
     private void P5_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  5; } else { L1Freq = 14; }
+      if(e.Y < 70) { DigitClick =  5; } else { DigitClick = 14; }
       Validate_Frequency();
     }
 
     private void P6_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  6; } else { L1Freq = 15; }
+      if(e.Y < 70) { DigitClick =  6; } else { DigitClick = 15; }
       Validate_Frequency();
     }
 
     private void P7_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  7; } else { L1Freq = 16; }
+      if(e.Y < 70) { DigitClick =  7; } else { DigitClick = 16; }
       Validate_Frequency();
     }
 
     private void P8_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  8; } else { L1Freq = 17; }
+      if(e.Y < 70) { DigitClick =  8; } else { DigitClick = 17; }
       Validate_Frequency();
     }
 
     private void P9_MouseClick(object sender, MouseEventArgs e) {
-      if(e.Y < 70) { L1Freq =  9; } else { L1Freq = 18; }
+      if(e.Y < 70) { DigitClick =  9; } else { DigitClick = 18; }
       Validate_Frequency();
     }
 

@@ -89,7 +89,7 @@ namespace FenveTec_Remote
         /// <summary>
         /// Learn Start: the radio's current frequency and mode become the start of range line Index.
         /// </summary>
-        private void RangeScanloadSettings1(int Index)
+        private void RangeScanLearnStart(int Index)
         {
             Gl.RangeScanStorage[Index, 1] = WriteToReadFromSerial("FA;", 10, 5, 10, "FA");
             Gl.RangeScanStorage[Index, 3] = WriteToReadFromSerial("MD0;", 10, 5, 10, "MD");
@@ -98,7 +98,7 @@ namespace FenveTec_Remote
         /// <summary>
         /// Learn End: the radio's current frequency and mode become the end of range line Index.
         /// </summary>
-        private void RangeScanloadSettings2(int Index)
+        private void RangeScanLearnEnd(int Index)
         {
             Gl.RangeScanStorage[Index, 52] = WriteToReadFromSerial("FA;", 10, 5, 10, "FA");
             Gl.RangeScanStorage[Index, 3] = WriteToReadFromSerial("MD0;", 10, 5, 10, "MD");

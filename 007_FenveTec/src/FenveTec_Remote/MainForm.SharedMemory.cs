@@ -22,67 +22,67 @@ namespace FenveTec_Remote
             IPCWrite.Stop();
             try
             {
-                using (var Mux1 = new SharedArray<int>("RemoteArray", 1000))
+                using (var RemoteArray = new SharedArray<int>("RemoteArray", 1000))
                 {
                     if (Gl.MOX_On_Off)
-                        Mux1[0] = 1;
+                        RemoteArray[0] = 1;
                     else
-                        Mux1[0] = 0;
+                        RemoteArray[0] = 0;
 
                     if (Gl.BKIN_On_Off)
-                        Mux1[1] = 1;
+                        RemoteArray[1] = 1;
                     else
-                        Mux1[1] = 0;
+                        RemoteArray[1] = 0;
 
                     if (Gl.VOX_On_Off)
-                        Mux1[2] = 1;
+                        RemoteArray[2] = 1;
                     else
-                        Mux1[2] = 0;
+                        RemoteArray[2] = 0;
 
                     if (Gl.REMAUD_On_Off)
-                        Mux1[3] = 1;
+                        RemoteArray[3] = 1;
                     else
-                        Mux1[3] = 0;
+                        RemoteArray[3] = 0;
 
                     // Set by MainForm_FormClosing when the settings say FenveTec_Audio closes with
                     // this program.
                     if (Gl.AppShutdown)
-                        Mux1[4] = 1;
+                        RemoteArray[4] = 1;
                     else
-                        Mux1[4] = 0;
+                        RemoteArray[4] = 0;
 
                     // While Rem-Audio is on, the audio goes to the transceiver (TX redirect) while
                     // it transmits and comes from it (RX redirect) while it receives.
                     if (Gl.REMAUD_On_Off && Gl.TXActive)
-                        Mux1[5] = 1;
+                        RemoteArray[5] = 1;
                     else
-                        Mux1[5] = 0;
+                        RemoteArray[5] = 0;
 
                     if (Gl.REMAUD_On_Off && !Gl.TXActive)
-                        Mux1[6] = 1;
+                        RemoteArray[6] = 1;
                     else
-                        Mux1[6] = 0;
+                        RemoteArray[6] = 0;
 
                     // The folder ends with its separator, as FenveTec_Audio appends "Audio" to it.
                     // It is copied only when its length is under 900, inside the 1000 slots.
-                    Mux1[8] = Gl.AppPath.Length;
+                    RemoteArray[8] = Gl.AppPath.Length;
 
-                    if (Mux1[8] < 900)
+                    if (RemoteArray[8] < 900)
                     {
-                        for (int a = 0; a < Mux1[8]; a++)
+                        for (int a = 0; a < RemoteArray[8]; a++)
                         {
                             byte[] asciiBytes = System.Text.Encoding.ASCII.GetBytes(Gl.AppPath.Substring(a, 1));
-                            Mux1[a + 10] = asciiBytes[0];
+                            RemoteArray[a + 10] = asciiBytes[0];
                         }
                     }
 
                     // Slot 9 is set to 9 only after all data slots are filled. FenveTec_Audio
                     // answers 8; the loop polls every 5 ms, at most 20 times, and a write that is
                     // not answered is counted in IPCFail. IPCReq counts every finished write.
-                    Mux1[9] = 9;
+                    RemoteArray[9] = 9;
 
                     Gl.IPCWriteCount = 0;
-                    while (Mux1[9] == 9 && Gl.IPCWriteCount < 20)
+                    while (RemoteArray[9] == 9 && Gl.IPCWriteCount < 20)
                     {
                         Thread.Sleep(5);
                         Gl.IPCWriteCount++;

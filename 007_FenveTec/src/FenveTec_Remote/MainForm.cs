@@ -691,7 +691,7 @@ namespace FenveTec_Remote
             if (Gl.RemoteRangeScanLearnLong)
             {
                 Gl.RemoteRangeScanLearnLong = false;
-                RangeScanloadSettings1(Gl.RemoteRangeScanIndex);
+                RangeScanLearnStart(Gl.RemoteRangeScanIndex);
                 WriteToIni(false);
                 Gl.RemoteRangeScanLearnLongDone = true;
             }
@@ -699,7 +699,7 @@ namespace FenveTec_Remote
             if (Gl.RemoteRangeScanLearnShort)
             {
                 Gl.RemoteRangeScanLearnShort = false;
-                RangeScanloadSettings2(Gl.RemoteRangeScanIndex);
+                RangeScanLearnEnd(Gl.RemoteRangeScanIndex);
                 WriteToIni(false);
                 Gl.RemoteRangeScanLearnShortDone = true;
             }
