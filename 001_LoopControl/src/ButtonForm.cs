@@ -112,7 +112,7 @@ namespace LoopControl
 
                 // Called for its side effect of storing the screen cursor in Gl.BPosX and
                 // Gl.BPosY, which the next two lines read.
-                Point CursorPos = GetCursorPosition();
+                GetCursorPosition();
                 // Subtracting the grab offset keeps the grabbed point under the cursor. Example:
                 // grab at 8,12 inside the panel, cursor at 500,300 on screen, form goes to
                 // 492,288.

@@ -56,8 +56,7 @@ namespace LoopControl
                     "Is it ok to create a new default ini file?";
                     Caption = "Corrupted LoopControl.ini found!";
                 }
-                MessageBoxButtons Buttons = MessageBoxButtons.YesNo;
-                if (MessageBox.Show(Message, Caption, Buttons, MessageBoxIcon.Warning) == DialogResult.Yes)
+                if (MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     WriteToIni(true);
                     MessageBox.Show("New LoopControl.ini is saved.", "New LoopControl.ini", MessageBoxButtons.OK, MessageBoxIcon.Information);

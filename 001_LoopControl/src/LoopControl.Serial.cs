@@ -112,9 +112,9 @@ namespace LoopControl
                 // Serial)" opens COM3. An entry with no space makes IndexOf return -1, Substring
                 // throws, and the catch block below handles it like any failed open.
                 P1SerialPort.PortName = this.P1COMPort_cmbBox.Text.Substring(0, Pos1);
-                // A value of -1 means no timeout, so ReadTo and Write wait without limit.
-                P1SerialPort.ReadTimeout = -1;
-                P1SerialPort.WriteTimeout = -1;
+                // No timeout, so ReadTo and Write wait without limit.
+                P1SerialPort.ReadTimeout = SerialPort.InfiniteTimeout;
+                P1SerialPort.WriteTimeout = SerialPort.InfiniteTimeout;
                 P1SerialPort.Open();
                 Program.InfoFormat("Serialport P1 Connected to : " + P1SerialPort.PortName);
                 Program.InfoFormat("Serialport P1 Baudrate     : " + P1SerialPort.BaudRate.ToString());
@@ -185,10 +185,7 @@ namespace LoopControl
                 //Display error message
                 Caption = "Serialport P1 failed to Connect!";
                 Message = "Serialport P1 is probably in use, or not found!\r\n\r\nAfter a short delay, you could retry once more?";
-                MessageBoxButtons Buttons = MessageBoxButtons.YesNo;
-                DialogResult Result;
-
-                Result = MessageBox.Show(Message, Caption, Buttons, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                DialogResult Result = MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 // Yes calls this handler again, so every further failure shows the same question
                 // until the user answers No.
                 if (Result == DialogResult.Yes) { P1Connect_Button_Click(null, null); }
@@ -318,8 +315,8 @@ namespace LoopControl
                 //Remove all extra text apart from the com port text
                 Pos2 = this.P2COMPort_cmbBox.Text.IndexOf(" ");
                 P2SerialPort.PortName = this.P2COMPort_cmbBox.Text.Substring(0, Pos2);
-                P2SerialPort.ReadTimeout = -1;
-                P2SerialPort.WriteTimeout = -1;
+                P2SerialPort.ReadTimeout = SerialPort.InfiniteTimeout;
+                P2SerialPort.WriteTimeout = SerialPort.InfiniteTimeout;
                 P2SerialPort.Open();
                 Program.InfoFormat("Serialport P2 Connected to : " + P2SerialPort.PortName);
                 Program.InfoFormat("Serialport P2 Baudrate     : " + P2SerialPort.BaudRate.ToString());
@@ -387,10 +384,7 @@ namespace LoopControl
                 //Display error message
                 Caption = "Serialport P2 failed to Connect!";
                 Message = "Serialport P2 is probably in use, or not found!\r\n\r\nAfter a short delay, you could retry once more?";
-                MessageBoxButtons Buttons = MessageBoxButtons.YesNo;
-                DialogResult Result;
-
-                Result = MessageBox.Show(Message, Caption, Buttons, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                DialogResult Result = MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (Result == DialogResult.Yes) { P2Connect_Button_Click(null, null); }
             }
         }
@@ -466,8 +460,7 @@ namespace LoopControl
 
             // CloseMainWindow is sent to every process named LoopControl, including other running
             // instances, not just this one.
-            Process[] processes = Process.GetProcessesByName("LoopControl");
-            foreach (Process process in processes)
+            foreach (Process process in Process.GetProcessesByName("LoopControl"))
             {
                 process.CloseMainWindow();
             }

@@ -256,8 +256,7 @@ namespace RemoteAudio {
                Message = "Corrupted RemoteAudio.ini found.\n" + "Found " + IniCount.ToString() + " out of " + IniLines.ToString() + " Lines.\n\n" + "Is it ok to create a new default ini file?";
                Caption = "Corrupted RemoteAudio.ini found!";
             }
-            MessageBoxButtons button = MessageBoxButtons.YesNo;
-            if (MessageBox.Show(Message, Caption, button, MessageBoxIcon.Warning) == DialogResult.Yes) {
+            if (MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
                WriteToIni(true);
                MessageBox.Show("New RemoteAudio.ini is saved.", "New RemoteAudio.ini", MessageBoxButtons.OK, MessageBoxIcon.Information);
                // The rewritten file has IniLines lines, so this second call takes the read branch.
@@ -449,7 +448,6 @@ namespace RemoteAudio {
                // without being counted.
                if (RedirectWaveOutProvider != null) {
                   Audio_ReceivedCnt = Audio_ReceivedCnt + Audio_Listener_Bytes.Length;
-                  Decompressed = new byte[Audio_Listener_Bytes.Length];
                   // The cap is the playback buffer's whole capacity, so one datagram can never
                   // expand to more than the BufferedWaveProvider can hold.
                   Decompressed = Decompress(Audio_Listener_Bytes, RedirectWaveOutProvider.BufferLength);
@@ -517,7 +515,7 @@ namespace RemoteAudio {
                   RedirectWaveOut.PlaybackStopped += new EventHandler<StoppedEventArgs>(Redirect_PlaybackStopped);
                   RedirectWaveOut.Play();
                   // The slider's 0–100 maps to 0.0–1.0. For example, 70 gives 0.7.
-                  RedirectWaveOut.Volume = (float)(OutputVolTrackBar.Value / 100.0f);
+                  RedirectWaveOut.Volume = OutputVolTrackBar.Value / 100.0f;
                } catch (Exception) { MessageBox.Show(OutputComboBox.Text + " Audio Ouput device is probably in use.", "Failed to open audio output device", MessageBoxButtons.OK, MessageBoxIcon.Information); }
             } else {
                Program.InfoFormat("No valid Audio Output device is found.");
@@ -561,7 +559,6 @@ namespace RemoteAudio {
             }
             InputVolumeCnt++;
             Audio_TransmitCnt = Audio_TransmitCnt + e.BytesRecorded;
-            Compressed = new byte[e.BytesRecorded];
             Compressed = Compress(e.Buffer);
             CompressedCnt = CompressedCnt + Compressed.Length;
             SendAudio(Compressed);
@@ -780,7 +777,7 @@ namespace RemoteAudio {
 
       private void OutputVolTrackBar_ValueChanged(object sender, EventArgs e) {
          if (RedirectWaveOut != null) {
-            RedirectWaveOut.Volume = (float)(OutputVolTrackBar.Value / 100.0f);
+            RedirectWaveOut.Volume = OutputVolTrackBar.Value / 100.0f;
             InfoStatusLabel.Text = "Output volume level is set to " + OutputVolTrackBar.Value.ToString("") + "%.";
             Program.InfoFormat(InfoStatusLabel.Text);
             InfoLabelCnt = 0;

@@ -112,8 +112,7 @@ namespace SerialMonitor
         // Check is program is running?
         static bool isRunning(string name)
         {
-            Process[] ProcessList = Process.GetProcesses();
-            foreach (Process item in ProcessList)
+            foreach (Process item in Process.GetProcesses())
             {
                 // The match is a case-sensitive substring on the name without ".exe", so any
                 // process whose name contains it counts.

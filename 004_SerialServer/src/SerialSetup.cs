@@ -341,7 +341,7 @@ namespace SerialServer {
 			NetworkChanged = false;
 			SettingsChanged = false;
 
-			this.ActiveControl = (Control)ShutDownButton;
+			this.ActiveControl = ShutDownButton;
 			HartbeatLabel.BackColor = Color.GreenYellow;
             ConnectButton.FlatAppearance.BorderColor = Color.Green;
             ShutDownButton.FlatAppearance.BorderColor = Color.Green;
@@ -430,8 +430,7 @@ namespace SerialServer {
 					"Is it ok to create a new default ini file?";
 					Caption = "Corrupted SerialServer.ini found!";
 				}
-				MessageBoxButtons button = MessageBoxButtons.YesNo;
-				if (MessageBox.Show(Message, Caption, button, MessageBoxIcon.Warning) ==	System.Windows.Forms.DialogResult.Yes) {
+				if (MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) ==	System.Windows.Forms.DialogResult.Yes) {
 					WriteToIni(true);
 					System.Windows.Forms.MessageBox.Show("New SerialServer.ini is saved.", "New SerialServer.ini", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					ReadFromIni();
@@ -680,8 +679,8 @@ namespace SerialServer {
 				}
 				Pos1 = COMPort_cmbBox.Text.IndexOf(" ");
 				P0SerialPort.PortName = COMPort_cmbBox.Text.Substring(0, Pos1);
-				P0SerialPort.ReadTimeout = -1;
-				P0SerialPort.WriteTimeout = -1;
+				P0SerialPort.ReadTimeout = SerialPort.InfiniteTimeout;
+				P0SerialPort.WriteTimeout = SerialPort.InfiniteTimeout;
 				P0SerialPort.Open();
 
 				Program.InfoFormat("Serialport Connected to : " + P0SerialPort.PortName);
@@ -1049,7 +1048,6 @@ namespace SerialServer {
 					Cat_TCP_Send_Port = int.Parse(RemotePortTextBox.Text);
 					Cat_TCP_Send_Client = new TcpClient(RemoteIPTextBox.Text, Cat_TCP_Send_Port);
 					Cat_TCP_Send_Stream = Cat_TCP_Send_Client.GetStream();
-					Cat_TCP_Send_Data = new byte[CatCommands.Length];
 					Cat_TCP_Send_Data = System.Text.Encoding.ASCII.GetBytes(CatCommands);
 					Cat_TCP_Send_Stream.Write(Cat_TCP_Send_Data, 0, Cat_TCP_Send_Data.Length);
 					Cat_TCP_TX_BytesCnt += Cat_TCP_Send_Data.Length;
@@ -1118,7 +1116,7 @@ namespace SerialServer {
 
 						try {
 							Cat_TCP_listener_RecvCnt = 0;
-							Cat_TCP_listener_Stream.Read(Cat_TCP_listener_Buffer, 0, 64);
+							Cat_TCP_listener_Stream.Read(Cat_TCP_listener_Buffer, 0, Cat_TCP_listener_Buffer.Length);
 							foreach(Byte BytesReceived in Cat_TCP_listener_Buffer) { if(BytesReceived != 0) { Cat_TCP_listener_RecvCnt++; } }
 
 							Cat_Recv_Text = Encoding.UTF8.GetString(Cat_TCP_listener_Buffer, 0, Cat_TCP_listener_RecvCnt);
@@ -1142,7 +1140,7 @@ namespace SerialServer {
 									CAT_RXTX = true;
 	                            } 
 							}
-	                        Array.Clear(Cat_TCP_listener_Buffer, 0, 64);
+	                        Array.Clear(Cat_TCP_listener_Buffer, 0, Cat_TCP_listener_Buffer.Length);
 	                    }
 						catch(Exception) {
 							Cat_TCP_RX_FailCnt++;
@@ -1291,12 +1289,11 @@ namespace SerialServer {
 							}
 							else {
 								ReceivedCnt += Audio_Listener_Bytes.Length;
-								Decompressed = new Byte[Audio_Listener_Bytes.Length];
 								Decompressed = Decompress(Audio_Listener_Bytes);
 								DecompressedCnt += Decompressed.Length;
 								RedirectWaveOutProvider.AddSamples(Decompressed, 0, Decompressed.Length);
 								DecompressedRatio = (float)(ReceivedCnt / DecompressedCnt);
-								DecompressedPercentage = (100 - ((float)DecompressedRatio * 100));
+								DecompressedPercentage = (100 - (DecompressedRatio * 100));
 								Audio_RX_PackageCnt++;
 							}
 						}
@@ -1330,9 +1327,7 @@ namespace SerialServer {
 
 		#region Check if local IP address is valid
 		private void LocalIPTextBox_TextChanged(object sender, EventArgs e) {
-			string ip = LocalIPTextBox.Text.Trim();
-
-			if (ValidateIPv4(ip) == false) {
+			if (ValidateIPv4(LocalIPTextBox.Text.Trim()) == false) {
 				FromIPOk = false;
 				LocalIPTextBox.ForeColor = Color.Red;
 			}
@@ -1387,9 +1382,7 @@ namespace SerialServer {
 		
 		#region Check if IP address is valid
 		private void RemoteIPTextBox_TextChanged(object sender, EventArgs e) {
-			string ip = RemoteIPTextBox.Text.Trim();
-
-			if (ValidateIPv4(ip) == false) {
+			if (ValidateIPv4(RemoteIPTextBox.Text.Trim()) == false) {
 				ToIPOk = false;
 				RemoteIPTextBox.ForeColor = Color.Red;
 			}
@@ -1493,26 +1486,26 @@ namespace SerialServer {
 			}
         }
 		private void Check_If_Settings_Changed() {
-			if(CurLocalIP.Equals(LocalIPTextBox.Text.ToString()) == false) {
+			if(CurLocalIP.Equals(LocalIPTextBox.Text) == false) {
 				SettingsChanged = true;
 			}
-			if (CurLocalPort.Equals(LocalPortTextBox.Text.ToString()) == false) {
-				SettingsChanged = true;
-			}
-
-			if (CurLocalAudioPort.Equals(LocalAudioPortTextBox.Text.ToString()) == false) {
+			if (CurLocalPort.Equals(LocalPortTextBox.Text) == false) {
 				SettingsChanged = true;
 			}
 
-			if (CurRemoteIP.Equals(RemoteIPTextBox.Text.ToString()) == false) {
+			if (CurLocalAudioPort.Equals(LocalAudioPortTextBox.Text) == false) {
 				SettingsChanged = true;
 			}
 
-			if (CurRemotePort.Equals(RemotePortTextBox.Text.ToString()) == false) {
+			if (CurRemoteIP.Equals(RemoteIPTextBox.Text) == false) {
 				SettingsChanged = true;
 			}
 
-			if (CurRemoteAudioPort.Equals(RemoteAudioPortTextBox.Text.ToString()) == false) {
+			if (CurRemotePort.Equals(RemotePortTextBox.Text) == false) {
+				SettingsChanged = true;
+			}
+
+			if (CurRemoteAudioPort.Equals(RemoteAudioPortTextBox.Text) == false) {
 				SettingsChanged = true;
 			}
 		}
@@ -1616,12 +1609,11 @@ namespace SerialServer {
 				if (HBFlag == true) {
 					if ((e.BytesRecorded > 0) && RXBusy == true) {
 						TransmitCnt += e.BytesRecorded;
-						Compressed = new Byte[e.BytesRecorded];
 						Compressed = Compress(e.Buffer);
 						CompressedCnt += Compressed.Length;
 						SendAudio(Compressed);
 						CompressedRatio = (float)(CompressedCnt / TransmitCnt);
-						CompressedPercentage = (100 - ((float)CompressedRatio * 100));
+						CompressedPercentage = (100 - (CompressedRatio * 100));
 					}
 				}
 			}

@@ -403,10 +403,9 @@ namespace FenveTec_Audio
                     Caption = "Corrupted FenveTec_Audio.ini found!";
                 }
 
-                MessageBoxButtons buttons = MessageBoxButtons.YesNo;
                 // Yes writes defaults and reads the new 21-line file again. No keeps the values
                 // already in memory and leaves the file as found.
-                if (MessageBox.Show(Message, Caption, buttons, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+                if (MessageBox.Show(Message, Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
                     WriteToIni(true);
                     MessageBox.Show("New FenveTec_Audio.ini is saved.", "New FenveTec_Audio.ini", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1909,8 +1908,7 @@ namespace FenveTec_Audio
                         {
                             // Encoding.ASCII turns any character above 127 into '?' (63), so a
                             // path with such characters arrives changed.
-                            byte[] asciiBytes = System.Text.Encoding.ASCII.GetBytes(Application.ExecutablePath.Substring(a, 1));
-                            AudioArray[a + 10] = asciiBytes[0];
+                            AudioArray[a + 10] = System.Text.Encoding.ASCII.GetBytes(Application.ExecutablePath.Substring(a, 1))[0];
                         }
                     }
 

@@ -618,20 +618,20 @@ namespace FenveTec
                 C8.DataGridView.Rows[Row].Cells[7].Value = "Learn";
                 if ((string)RangeScanView.Rows[Row].Cells[1].Value == "")
                 {
-                    RangeScanView.Rows[Row].Cells[8].Value = (object)"";
+                    RangeScanView.Rows[Row].Cells[8].Value = "";
                 }
                 else
                 {
-                    RangeScanView.Rows[Row].Cells[8].Value = (object)"Clear";
+                    RangeScanView.Rows[Row].Cells[8].Value = "Clear";
                 }
 
                 if ((string)RangeScanView.Rows[Row].Cells[2].Value == "")
                 {
-                    RangeScanView.Rows[Row].Cells[9].Value = (object)"";
+                    RangeScanView.Rows[Row].Cells[9].Value = "";
                 }
                 else
                 {
-                    RangeScanView.Rows[Row].Cells[9].Value = (object)"Scan";
+                    RangeScanView.Rows[Row].Cells[9].Value = "Scan";
                 }
             }
         }

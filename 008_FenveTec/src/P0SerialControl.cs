@@ -231,9 +231,9 @@ namespace FenveTec
             Pos1 = COMPort_cmbBox.Text.IndexOf(" ");
 
             MainFormPort.PortName = Pos1 < 0 ? COMPort_cmbBox.Text : COMPort_cmbBox.Text.Substring(0, Pos1);
-            // -1 is SerialPort.InfiniteTimeout, so reads and writes wait without limit.
-            MainFormPort.ReadTimeout = -1;
-            MainFormPort.WriteTimeout = -1;
+            // Reads and writes wait without limit.
+            MainFormPort.ReadTimeout = System.IO.Ports.SerialPort.InfiniteTimeout;
+            MainFormPort.WriteTimeout = System.IO.Ports.SerialPort.InfiniteTimeout;
 
             MainFormPort.Open();
 
@@ -582,7 +582,6 @@ namespace FenveTec
 
       public bool ValidateIPv4(string ipString)
       {
-      byte tempForParsing;
       if (String.IsNullOrWhiteSpace(ipString))
       {
         return false;
@@ -594,7 +593,7 @@ namespace FenveTec
         return false;
       }
 
-      return splitValues.All(r => byte.TryParse(r, out tempForParsing));
+      return splitValues.All(r => byte.TryParse(r, out _));
     }
 
     public void VerifyConnect()
@@ -650,19 +649,19 @@ namespace FenveTec
     /// </summary>
     private void Check_If_Settings_Changed()
     {
-      if (!CurLocalIP.Equals(LocalIPTextBox.Text.ToString()))
+      if (!CurLocalIP.Equals(LocalIPTextBox.Text))
       {
         SettingsChanged = true;
       }
-      if (!CurLocalPort.Equals((LocalPortTextBox.Text.ToString())))
+      if (!CurLocalPort.Equals(LocalPortTextBox.Text))
       {
         SettingsChanged = true;
       }
-      if (!CurRemoteIP.Equals((RemoteIPTextBox.Text.ToString())))
+      if (!CurRemoteIP.Equals(RemoteIPTextBox.Text))
       {
         SettingsChanged = true;
       }
-      if (!CurRemotePort.Equals((RemotePortTextBox.Text.ToString())))
+      if (!CurRemotePort.Equals(RemotePortTextBox.Text))
       {
         SettingsChanged = true;
       }

@@ -8,12 +8,6 @@ namespace FenveTec
     public partial class ConfigSetupForm : Form
     {
 
-
-        /// <summary>
-        /// This is scratch space used only to format the gain labels. It holds no setting.
-        /// </summary>
-        private double TmpValue;
-
         public ConfigSetupForm()
         {
             InitializeComponent();
@@ -115,8 +109,8 @@ namespace FenveTec
 
                 Gl.Gl.WindowXYWH[16, 0] = Location.X;
                 Gl.Gl.WindowXYWH[16, 1] = Location.Y;
-                Gl.Gl.WindowXYWH[16, 2] = (int)Width;
-                Gl.Gl.WindowXYWH[16, 3] = (int)Height;
+                Gl.Gl.WindowXYWH[16, 2] = Width;
+                Gl.Gl.WindowXYWH[16, 3] = Height;
 
 
             }
@@ -135,8 +129,8 @@ namespace FenveTec
 
                 Gl.Gl.WindowXYWH[16, 0] = Location.X;
                 Gl.Gl.WindowXYWH[16, 1] = Location.Y;
-                Gl.Gl.WindowXYWH[16, 2] = (int)Width;
-                Gl.Gl.WindowXYWH[16, 3] = (int)Height;
+                Gl.Gl.WindowXYWH[16, 2] = Width;
+                Gl.Gl.WindowXYWH[16, 3] = Height;
 
 
             }
@@ -278,26 +272,22 @@ namespace FenveTec
         /// </summary>
         private void Gain30_ValueChanged(object sender, EventArgs e)
         {
-            TmpValue = (double)Gain30.Value / 100;
-            Gain30Mhz.Text = TmpValue.ToString("#.00");
+            Gain30Mhz.Text = ((double)Gain30.Value / 100).ToString("#.00");
         }
 
         private void Gain50_ValueChanged(object sender, EventArgs e)
         {
-            TmpValue = (double)Gain50.Value / 100;
-            Gain50Mhz.Text = TmpValue.ToString("#.00");
+            Gain50Mhz.Text = ((double)Gain50.Value / 100).ToString("#.00");
         }
 
         private void Gain144_ValueChanged(object sender, EventArgs e)
         {
-            TmpValue = (double)Gain144.Value / 100;
-            Gain144Mhz.Text = TmpValue.ToString("#.00");
+            Gain144Mhz.Text = ((double)Gain144.Value / 100).ToString("#.00");
         }
 
         private void Gain430_ValueChanged(object sender, EventArgs e)
         {
-            TmpValue = (double)Gain430.Value / 100;
-            Gain430Mhz.Text = TmpValue.ToString("#.00");
+            Gain430Mhz.Text = ((double)Gain430.Value / 100).ToString("#.00");
         }
     }
 }

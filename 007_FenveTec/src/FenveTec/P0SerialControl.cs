@@ -265,10 +265,9 @@ namespace FenveTec
                     // stands.
                     Pos1 = COMPort_cmbBox.Text.IndexOf(" ");  
                     MainFormPort.PortName = Pos1 < 0 ? COMPort_cmbBox.Text : COMPort_cmbBox.Text.Substring(0, Pos1);
-                    // -1 is SerialPort.InfiniteTimeout, so reads and writes block until they
-                    // complete.
-                    MainFormPort.ReadTimeout = -1;   // timeout - not used in this program
-                    MainFormPort.WriteTimeout = -1; // timeout - not used in this program                  
+                    // Reads and writes block until they complete.
+                    MainFormPort.ReadTimeout = SerialPort.InfiniteTimeout;   // timeout - not used in this program
+                    MainFormPort.WriteTimeout = SerialPort.InfiniteTimeout; // timeout - not used in this program                  
                     // All settings above must be set before Open. If the port is missing or in
                     // use, Open throws and control passes to the catch block.
                     MainFormPort.Open();      // connection should be made           
@@ -673,19 +672,19 @@ namespace FenveTec
         /// </summary>
         private void Check_If_Settings_Changed()
         {
-            if (CurLocalIP.Equals(LocalIPTextBox.Text.ToString()) == false)
+            if (CurLocalIP.Equals(LocalIPTextBox.Text) == false)
             {
                 SettingsChanged = true;
             }
-            if (CurLocalPort.Equals(LocalPortTextBox.Text.ToString()) == false)
+            if (CurLocalPort.Equals(LocalPortTextBox.Text) == false)
             {
                 SettingsChanged = true;
             }
-            if (CurRemoteIP.Equals(RemoteIPTextBox.Text.ToString()) == false)
+            if (CurRemoteIP.Equals(RemoteIPTextBox.Text) == false)
             {
                 SettingsChanged = true;
             }
-            if (CurRemotePort.Equals(RemotePortTextBox.Text.ToString()) == false)
+            if (CurRemotePort.Equals(RemotePortTextBox.Text) == false)
             {
                 SettingsChanged = true;
             }

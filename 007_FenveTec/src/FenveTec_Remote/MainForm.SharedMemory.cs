@@ -71,8 +71,7 @@ namespace FenveTec_Remote
                     {
                         for (int a = 0; a < RemoteArray[8]; a++)
                         {
-                            byte[] asciiBytes = System.Text.Encoding.ASCII.GetBytes(Gl.AppPath.Substring(a, 1));
-                            RemoteArray[a + 10] = asciiBytes[0];
+                            RemoteArray[a + 10] = System.Text.Encoding.ASCII.GetBytes(Gl.AppPath.Substring(a, 1))[0];
                         }
                     }
 

@@ -43,8 +43,7 @@ namespace FenveTec_Remote
                 {
                     // Only runs after two confirmations; ButtonResult 2 is the "Yes" button
                     // (B2Text), and ButtonDefault 3 makes "Cancel" the default.
-                    var formCollection = Application.OpenForms;
-                    var subFormArraySize = formCollection.Count;
+                    var subFormArraySize = Application.OpenForms.Count;
 
                     allSubForms = new Form[subFormArraySize];
 
@@ -147,8 +146,7 @@ namespace FenveTec_Remote
             // enough here.
             if (Gl.ButtonResult == 2)
             {
-                var formCollection = Application.OpenForms;
-                var subFormArraySize = formCollection.Count;
+                var subFormArraySize = Application.OpenForms.Count;
 
                 allSubForms = new Form[subFormArraySize];
 
@@ -540,8 +538,7 @@ namespace FenveTec_Remote
             // language code, e.g. "de-DE" becomes "de".
             if (Gl.Restart)
             {
-                var culturename = Thread.CurrentThread.CurrentCulture.Name;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo(culturename.Substring(0, 2));      // Change Language
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(Thread.CurrentThread.CurrentCulture.Name.Substring(0, 2));      // Change Language
                 // The other windows close first, through their own closing, so the main window that
                 // follows can open them again.
                 foreach (Form Window in new System.Collections.ArrayList(Application.OpenForms)) if (Window != this) Window.Close();
