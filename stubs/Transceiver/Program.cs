@@ -73,14 +73,14 @@ namespace Transceiver
             if (command.Length < 2) return "?;";
             string name = command.Substring(0, 2).ToUpperInvariant();
             string parameters = command.Substring(2);
-            int index = IndexLength.TryGetValue(name, out int length) ? length : 0;
+            int indexDigits = IndexLength.TryGetValue(name, out int length) ? length : 0;
 
-            if (parameters.Length <= index) {
+            if (parameters.Length <= indexDigits) {
                 // A query: the command alone, or with the index of the setting asked for.
                 string key = name + parameters;
                 if (!State.ContainsKey(key)) {
                     foreach (string stored in State.Keys) {
-                        if (stored.StartsWith(key) && stored.Length == name.Length + index) {
+                        if (stored.StartsWith(key) && stored.Length == name.Length + indexDigits) {
                             key = stored;
                             break;
                         }
@@ -89,8 +89,8 @@ namespace Transceiver
                 return State.TryGetValue(key, out string value) ? key + value + ";" : "?;";
             }
 
-            string setting = name + parameters.Substring(0, index);
-            string newValue = parameters.Substring(index);
+            string setting = name + parameters.Substring(0, indexDigits);
+            string newValue = parameters.Substring(indexDigits);
             bool changed = !State.TryGetValue(setting, out string old) || old != newValue;
             State[setting] = newValue;
             // With auto-information on, the radio reports each change by itself.

@@ -72,7 +72,7 @@ int execve(const char *path, char *const argv[], char *const envp[])
 	static int (*real_execve)(const char *, char *const[], char *const[]);
 	char runtime[PATH_MAX], launcher[PATH_MAX];
 	const char *exe, *base;
-	int argc, i, j, folder, name;
+	int argc, i, j, folder_len, name_len;
 
 	if (!real_execve)
 		real_execve = (int (*)(const char *, char *const[], char *const[]))dlsym(RTLD_NEXT, "execve");
@@ -86,19 +86,19 @@ int execve(const char *path, char *const argv[], char *const envp[])
 		return real_execve(path, argv, envp);
 	exe = argv[i];
 	base = strrchr(exe, '/') ? strrchr(exe, '/') + 1 : exe;
-	folder = base - exe;
-	name = (int)strlen(base) - 4;
-	if (name < 1 || strcmp(base + name, ".exe") != 0 || strcmp(base, "SerialLauncher.exe") == 0
+	folder_len = base - exe;
+	name_len = (int)strlen(base) - 4;
+	if (name_len < 1 || strcmp(base + name_len, ".exe") != 0 || strcmp(base, "SerialLauncher.exe") == 0
 	    || !is_runtime(path))
 		return real_execve(path, argv, envp);
 
 	/* Only where the launcher lies beside X.exe. */
-	if (snprintf(launcher, sizeof launcher, "%.*sSerialLauncher.exe", folder, exe) >= (int)sizeof launcher
+	if (snprintf(launcher, sizeof launcher, "%.*sSerialLauncher.exe", folder_len, exe) >= (int)sizeof launcher
 	    || access(launcher, R_OK) != 0
-	    || snprintf(runtime, sizeof runtime, "%.*sruntime", folder, exe) >= (int)sizeof runtime)
+	    || snprintf(runtime, sizeof runtime, "%.*sruntime", folder_len, exe) >= (int)sizeof runtime)
 		return real_execve(path, argv, envp);
 	mkdir(runtime, 0755);
-	if (snprintf(runtime, sizeof runtime, "%.*sruntime/%.*s", folder, exe, name, base) >= (int)sizeof runtime
+	if (snprintf(runtime, sizeof runtime, "%.*sruntime/%.*s", folder_len, exe, name_len, base) >= (int)sizeof runtime
 	    || (access(runtime, X_OK) != 0 && copy_runtime(runtime) != 0))
 		return real_execve(path, argv, envp);
 
