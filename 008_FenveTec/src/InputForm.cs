@@ -75,12 +75,12 @@ namespace FenveTec
 
         private void Accept_Click(object sender, EventArgs e)
         {
+            // Accept is enabled only at length DT, and int.TryParse accepts a leading + or -, so
+            // "+12" gives 12. Text that is no number (a second sign typed before the first) is
+            // not taken.
             if (!int.TryParse(T1.Text, out ParsedValue))
                 return;
             AppGlobals.T1 = T1.Text;
-            // Accept is enabled only at length DT, and int.Parse accepts a leading + or -, so
-            // "+12" gives 12.
-            ParsedValue = int.Parse(T1.Text);
             if (ParsedValue < AppGlobals.T1Min)
             {
                 AppGlobals.T1 = AppGlobals.T1Min.ToString();
