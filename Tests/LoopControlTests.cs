@@ -431,7 +431,8 @@ namespace Tests
         }
 
         // Loop-frequency mode answers the controller's FA; with the chosen frequency, eleven
-        // times after each change: band buttons, the P2 box, and the +2 kHz offset.
+        // times after each change: band buttons, the P2 box, and the +2 kHz offset, which a
+        // second Return on the same box does not add again.
         [Fact]
         public void LoopFrequencyModeAnswersController()
         {
@@ -456,6 +457,11 @@ namespace Tests
             p2.Clear();
             Click("P2OffSetCheckBox_Click");
             Type("P2SendTextBox", "10136");
+            p2.Send("FA;"); Rx("P2", "FA;");
+            Assert.True(p2.WaitFor("FA010138000;"));
+
+            p2.Clear();
+            Priv.Call(form, "P2SendTextBox_KeyPress", null, new KeyPressEventArgs('\r'));
             p2.Send("FA;"); Rx("P2", "FA;");
             Assert.True(p2.WaitFor("FA010138000;"));
         }

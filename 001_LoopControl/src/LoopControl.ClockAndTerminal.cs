@@ -488,7 +488,7 @@ namespace LoopControl
                             break;
                     }
                     // In set-loop mode the text is not cleared, because SetLoopFrequency writes
-                    // the value it used back into the box.
+                    // the requested frequency back into the box.
                     if (SetLoopMode == true)
                     {
                         SetLoopFrequency(P2SendTextBox.Text);
@@ -542,9 +542,9 @@ namespace LoopControl
             {
                 if (P2OffSetcheckBox.Checked == true && MotorLoop == false)
                 {
-                    P2SendTextBox.Text = FrequencyA.ToString();
-                    // FrequencyTune keeps the value without the offset (7052 - 2 = 7050), so a
-                    // re-tune bases on the requested frequency.
+                    // The box and FrequencyTune keep the value without the offset (7052 - 2 =
+                    // 7050), so a second Return or a re-tune bases on the requested frequency.
+                    P2SendTextBox.Text = FtxFrequency;
                     FrequencyTune = FrequencyA - 2;
                 }
                 else
