@@ -67,6 +67,13 @@ namespace Tests
             Assert.Equal("[Shift]  +0.5 MHz", view.Rows[0].Cells[2].Value);
             Assert.Equal("FM", view.Rows[0].Cells[4].Value);
 
+            // A name typed on the last line leaves the grid at its 50 lines.
+            view.CurrentCell = view.Rows[49].Cells[5];
+            view.BeginEdit(true);
+            view.EditingControl.Text = "Simplex";
+            view.EndEdit();
+            Assert.Equal(50, view.Rows.Count);
+
             // Load: the radio gets the whole row back.
             Cat("FA007100000;MD01;OS00;");
             int mark = Log.Count;
@@ -185,6 +192,13 @@ namespace Tests
             Assert.True(Ui.Until(() => rng[0, 52] == "FA145100000;"));
             Assert.Equal(new[] { "MD04;", "25", "2m" }, new[] { rng[0, 3], rng[0, 53], rng[0, 54] });
             Assert.True(Ui.Until(() => (string)view.Rows[0].Cells[2].Value == "145.100000"));
+
+            // A name typed on the last line leaves the grid at its 25 lines.
+            view.CurrentCell = view.Rows[24].Cells[4];
+            view.BeginEdit(true);
+            view.EditingControl.Text = "10m";
+            view.EndEdit();
+            Assert.Equal(25, view.Rows.Count);
 
             // Clear a line.
             CellClick(grid, 6, 1);

@@ -200,8 +200,7 @@ namespace FenveTec
             this.StatusLabel.Text = "Use a Right mouse click on the data grid to change the Data-Block.";
             this.MemoryView.Rows.Clear();
 
-            // After Clear, the grid's own new-row line remains. This loop leaves only that one
-            // line.
+            // The grid has no new-row line (AllowUserToAddRows is off), so Clear leaves no line.
             while (this.MemoryView.Rows.Count > 1)
                 this.MemoryView.Rows.RemoveAt(1);
 
@@ -220,9 +219,8 @@ namespace FenveTec
             else
                 this.RowsUsed = 50;
 
-            // Only RowsUsed − 1 rows are added, because the grid's new-row line counts as the last
-            // of the RowsUsed rows indexed below.
-            for (var I = 0; I < this.RowsUsed - 1; I++)
+            // RowsUsed rows are added, the rows indexed below; editing the last one adds no row.
+            for (var I = 0; I < this.RowsUsed; I++)
                 this.MemoryView.Rows.Add();
 
             this.Text = "Scan Memory Channels - \"Select/Load/Learn/Clear/Scan\", this Data-block is created for (" + this.RowsUsed + "x) ";
@@ -1626,6 +1624,7 @@ namespace FenveTec
             // 
             // MemoryView
             // 
+            this.MemoryView.AllowUserToAddRows = false;
             this.MemoryView.AllowUserToResizeColumns = false;
             this.MemoryView.AllowUserToResizeRows = false;
             this.MemoryView.BackgroundColor = System.Drawing.Color.Silver;

@@ -64,10 +64,9 @@ namespace FenveTec
         private void SetupGrid()
         {
             RangeScanView.Rows.Clear();
-            // Only 24 rows are added here. The grid keeps its new-row placeholder because
-            // AllowUserToAddRows stays at its default, and that placeholder is the 25th row that
-            // every 0–24 loop in this window indexes.
-            for (int Row = 0; Row < 24; Row++)
+            // The designer turns AllowUserToAddRows off, so these are the 25 rows that every 0–24
+            // loop in this window indexes, and editing the last one adds no row.
+            for (int Row = 0; Row < 25; Row++)
             {
                 RangeScanView.Rows.Add();
             }

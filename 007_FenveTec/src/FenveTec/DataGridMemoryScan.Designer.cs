@@ -112,6 +112,7 @@ namespace FenveTec
             this.MemoryView.ColumnHeadersDefaultCellStyle = Memory_Column1;
             this.MemoryView.ColumnHeadersHeight = 25;
             this.MemoryView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MemoryView.AllowUserToAddRows = false;
             this.MemoryView.AllowUserToResizeColumns = false;
             this.MemoryView.AllowUserToResizeRows = false;
             this.MemoryView.BackgroundColor = System.Drawing.SystemColors.Control;

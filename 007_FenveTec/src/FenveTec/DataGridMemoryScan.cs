@@ -88,7 +88,7 @@ namespace FenveTec
         {
             StatusLabel.Text = "Use a Right mouse click on the data grid to change the Data-Block.";
             MemoryView.Rows.Clear();
-            // Rows.Clear keeps the grid's new-row entry, so after Clear the count is 1.
+            // The grid has no new-row entry (AllowUserToAddRows is off), so Clear leaves no row.
             while (MemoryView.Rows.Count > 1)
             {
                 MemoryView.Rows.RemoveAt(1);
@@ -116,11 +116,10 @@ namespace FenveTec
             }
 
             // Create x rows to keep data-block in grid
-            for (int Index = 0; Index < RowsUsed - 1; Index++)
+            for (int Index = 0; Index < RowsUsed; Index++)
             {
-                // The designer leaves AllowUserToAddRows at its default, so the grid already holds
-                // a new-row entry. Adding RowsUsed - 1 rows gives RowsUsed rows in total, e.g. 49
-                // + 1 = 50, indexed 0 to 49.
+                // The designer turns AllowUserToAddRows off, so the grid holds just these
+                // RowsUsed rows, e.g. 50 indexed 0 to 49, and editing the last one adds no row.
                 MemoryView.Rows.Add();
             }
             this.Text = "Scan Memory Channels - \"Select/Load/Learn/Clear/Scan\", this Data-block is created for (" + RowsUsed.ToString() + "x) ";

@@ -83,6 +83,7 @@ namespace FenveTec
             // 
             // RangeScanView
             // 
+            this.RangeScanView.AllowUserToAddRows = false;
             this.RangeScanView.AllowUserToResizeColumns = false;
             this.RangeScanView.AllowUserToResizeRows = false;
             this.RangeScanView.BackgroundColor = System.Drawing.SystemColors.Control;

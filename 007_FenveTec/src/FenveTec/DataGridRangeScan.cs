@@ -47,10 +47,9 @@ namespace FenveTec
         private void SetupGrid()
         {
             RangeScanView.Rows.Clear();
-            // Only 24 rows are added because the grid keeps its new-row placeholder
-            // (AllowUserToAddRows is left at its default of true), which becomes the 25th row that
-            // the loops below reach as row 24.
-            for (int i = 0; i < 24; i++)
+            // The designer turns AllowUserToAddRows off, so these are the 25 rows that the loops
+            // below reach as rows 0 to 24, and editing the last one adds no row.
+            for (int i = 0; i < 25; i++)
             {
                 RangeScanView.Rows.Add();
             }
